@@ -1,0 +1,381 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CoreLib.DataApiLayer.DataModel;
+using CoreLib.DataApiLayer.ShareClass;
+using CoreLib.BusinessLayer.BusinessControl;
+using DevExpress.XtraBars.Ribbon;
+using DevComponents.DotNetBar;
+using System.Drawing.Printing;
+using CoreLib.DataApiLayer.CommonClass;
+
+namespace CoreLib.BusinessLayer.BusinessForm.MainFram
+{
+    public partial class RestaurantMainForm : RibbonForm
+    {
+        #region 处理退菜
+        private void InsertStockForReturn()
+        {
+            int times = 0;
+            // Reads the current print count for this order; it stays 0 when the result has no rows
+            // or an empty value.
+            DataTable stockTimeDt = ClassFactory.MainFormDbLogicHelper.QueryListById("Mainform_SelectStockForKitchenPrintTimes", System.DateTime.Now, System.DateTime.Now, SystemModel.TableInfo.SaleCommandID).Tables[0];
+            if (stockTimeDt.Rows.Count > 0)
+            {
+                if (stockTimeDt.Rows[0]["times"] != null && stockTimeDt.Rows[0]["times"].ToString()!="")
+                {
+                    times = int.Parse(stockTimeDt.Rows[0]["times"].ToString());
+                }
+            }
+            string stockName = "";
+            string retourNote = "";
+            int stockID = -1000;
+            double Price = 0;
+            double Discout = 0;
+            // The refund quantity is stored negative, so the refund line cancels the original in
+            // the totals: refunding 2 of a dish priced 30 gives a line total of -60.
+            double qte = (-1) * SystemModel.RefundStockQte;
+            string annulNote = SystemModel.RefundStockNote;
+            if (gridView1.GetFocusedRowCellValue("SaleCommandDetaille_StockID") != null && gridView1.GetFocusedRowCellValue("SaleCommandDetaille_StockID").ToString() != "")
+                stockID = int.Parse(gridView1.GetFocusedRowCellValue("SaleCommandDetaille_StockID").ToString());
+            if (gridView1.GetFocusedRowCellValue("SaleCommandDetaille_Price") != null && gridView1.GetFocusedRowCellValue("SaleCommandDetaille_Price").ToString() != "")
+                Price = double.Parse(gridView1.GetFocusedRowCellValue("SaleCommandDetaille_Price").ToString());
+            if (gridView1.GetFocusedRowCellValue("Stock_Name") != null)
+                stockName = gridView1.GetFocusedRowCellValue("Stock_Name").ToString();
+            if (gridView1.GetFocusedRowCellValue("SaleCommandDetaille_Discout") != null && gridView1.GetFocusedRowCellValue("SaleCommandDetaille_Discout").ToString() != "")
+                Discout = double.Parse(gridView1.GetFocusedRowCellValue("SaleCommandDetaille_Discout").ToString());
+            if (gridView1.GetFocusedRowCellValue("SaleCommandDetaille_DeleteNote") != null && gridView1.GetFocusedRowCellValue("SaleCommandDetaille_DeleteNote").ToString() != "")
+                retourNote = gridView1.GetFocusedRowCellValue("SaleCommandDetaille_DeleteNote").ToString();
+            stockName += "（退）";
+            double ls = 0;
+            // Sums every row for the same stock ID, including refund lines already added, to get
+            // how much of this dish is still ordered.
+            for (int i = 0; i < gridView1.RowCount; i++)
+            {
+                // Sentinel so rows with no stock ID never match the focused dish.
+                int stockidTemp = -95688;
+                if (gridView1.GetRowCellValue(i, "SaleCommandDetaille_StockID") != null && gridView1.GetRowCellValue(i, "SaleCommandDetaille_StockID").ToString() != "")
+                    stockidTemp = int.Parse(gridView1.GetRowCellValue(i, "SaleCommandDetaille_StockID").ToString());
+                if (gridView1.GetRowCellValue(i, "SaleCommandDetaille_Qte") != null && gridView1.GetRowCellValue(i, "SaleCommandDetaille_Qte").ToString() != "")
+                    if (stockidTemp == stockID)
+                    {
+                        ls = ls + double.Parse(gridView1.GetRowCellValue(i, "SaleCommandDetaille_Qte").ToString());
+                    }
+
+            }
+            // The refund goes ahead only when the dish still has a positive quantity across all
+            // its rows in the grid, so earlier refund lines (negative quantities) count against
+            // what remains.
+            if (ls > 0)//存在套餐余订的情况
+            {
+                // Looks for a row of the same dish with status 4, starting at the focused row;
+                // when one exists it gets its own matching refund line as well.
+                int indexMax = Outils.LocateRowByMultipleValues(gridView1, new DevExpress.XtraGrid.Columns.GridColumn[] { SaleCommandDetaille_StockIDColumn, SaleCommandDetaille_StockStatus }, new object[] { stockID, 4 }, gridView1.FocusedRowHandle);
+                if (indexMax >= 0)
+                {
+                    string stockName2 = "";
+                    string deleteNote = "";
+                    string AssistantText = "";
+                    int stockID2 = -1000;
+                    double Price2 = 0;
+                    double Discout2 = 0;
+                    // This paired line uses the same negative refund quantity as the main refund
+                    // line.
+                    double qte2 = (-1) * SystemModel.RefundStockQte;
+                    string annulNote2 = SystemModel.RefundStockNote;
+                    if (gridView1.GetRowCellValue(indexMax, SaleCommandDetaille_AssistantText) != null)
+                        AssistantText = gridView1.GetRowCellValue(indexMax, SaleCommandDetaille_AssistantText).ToString();
+                    if (gridView1.GetRowCellValue(indexMax, SaleCommandDetaille_StockIDColumn) != null && gridView1.GetRowCellValue(indexMax, SaleCommandDetaille_StockIDColumn).ToString() != "")
+                        stockID2 = int.Parse(gridView1.GetRowCellValue(indexMax, SaleCommandDetaille_StockIDColumn).ToString());
+                    if (gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Price") != null && gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Price").ToString() != "")
+                        Price2 = double.Parse(gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Price").ToString());
+                    if (gridView1.GetRowCellValue(indexMax, "Stock_Name") != null)
+                        stockName2 = gridView1.GetRowCellValue(indexMax, "Stock_Name").ToString();
+                    if (gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Discout") != null && gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Discout").ToString() != "")
+                        Discout2 = double.Parse(gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Discout").ToString());
+                    if (gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_DeleteNote") != null && gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_DeleteNote").ToString() != "")
+                        deleteNote = gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_DeleteNote").ToString();
+                    stockName2 = stockName2 + "（退）";
+                    gridView1.AddNewRow();
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Price, Price2);
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Qte, qte2);
+                    gridView1.SetFocusedRowCellValue(Table_Code, SystemModel.TableInfo.TableCode);
+                    gridView1.SetFocusedRowCellValue(Stock_NameColumn, stockName2);
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_StockIDColumn, stockID2);
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Discout, Discout2);
+                    // Totals for the paired line follow the same rule as the main line: Total is
+                    // price times quantity, and TotalFinal applies the discount. For example, 30 ×
+                    // -1 × (1 - 0.1) gives -27.
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Total, Price2 * qte2);
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_TotalFinal, Price2 * qte2 * (1 - Discout2));
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_CommandDate, new MySql.Data.Types.MySqlDateTime(DateTime.Now));
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Oprator, SystemModel.CurrentUser_ID);
+                    gridView1.SetFocusedRowCellValue(User_Name, SystemModel.CurrentUser_Name);
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_TicketStatus, 0);
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_AssistantText, AssistantText);
+                    // Status 3 marks the new line as a refund; CheckRetourStr adds the refund mark
+                    // to its name using this status.
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_StockStatus, 3);
+                    gridView1.SetFocusedRowCellValue(SaleCommandDetaille_DeleteNote, deleteNote);
+                    saleGrid.EndUpdate();
+                }
+                gridView1.AddNewRow();
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Price, Price);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Qte, qte);
+                gridView1.SetFocusedRowCellValue(Table_Code, SystemModel.TableInfo.TableCode);
+                gridView1.SetFocusedRowCellValue(Stock_NameColumn, stockName);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_DeleteNote, retourNote);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_StockIDColumn, stockID);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Discout, Discout);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Total, Price * qte);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_TotalFinal, Price * qte * (1 - Discout));
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_CommandDate, new MySql.Data.Types.MySqlDateTime(DateTime.Now));
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Oprator, SystemModel.CurrentUser_ID);
+                gridView1.SetFocusedRowCellValue(User_Name, SystemModel.CurrentUser_Name);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_TicketStatus, 0);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_StockStatus, 3);
+                // The print count is one more than the count read from the database for this
+                // order, so the kitchen sees this line as a new print.
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_PrintTimes, times + 1);
+                saleGrid.EndUpdate();
+                ClassFactory.MainFormDbLogicHelper.InsertMiniCostValue(SystemModel.TableInfo.HallMiniCostValue, this, SystemModel);
+            }
+            else
+            {
+                MessageBoxEx.Show("退菜数量不能超过点单数量！", "注意", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+            }
+            // The requested refund quantity and note are cleared on both paths, so a rejected
+            // refund does not carry over to the next one.
+            SystemModel.RefundStockQte = 0;
+            SystemModel.RefundStockNote = "";
+
+
+
+        }
+        /// <summary>
+        /// Adds the free mark to rows with status 2 and the refund mark to rows with status 3. The
+        /// mark is removed first and then appended, so running this repeatedly leaves exactly one
+        /// mark at the end of the name.
+        /// </summary>
+        private void CheckRetourStr()
+        {
+            for (int i = 0; i < gridView1.RowCount; i++)
+            {
+                int stockStatus = 0;
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_StockStatus) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_StockStatus).ToString() != "")
+                {
+                    stockStatus = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_StockStatus).ToString());
+                }
+                if (stockStatus == 2)
+                {
+
+                    // Assumes a free row always has a name; a null name here would throw.
+                    string temp = gridView1.GetRowCellValue(i, Stock_Name).ToString();
+                    temp = temp.Replace("（赠送）", "");
+                    temp += "（赠送）";
+                    gridView1.SetRowCellValue(i, Stock_Name, temp);
+                }
+                else if (stockStatus == 3)
+                {
+
+                    string temp = gridView1.GetRowCellValue(i, Stock_Name).ToString();
+                    temp = temp.Replace("（退）", "");
+                    temp += "（退）";
+                    gridView1.SetRowCellValue(i, Stock_Name, temp);
+                }
+
+            }
+        }
+        /// <summary>
+        /// Saves the whole order. First it finds or creates the order header, then it rewrites
+        /// every detail line and the header totals inside one transaction.
+        /// </summary>
+        public void saveTicket(DevExpress.XtraGrid.Views.Grid.GridView saleView)
+        {
+
+
+            // When the table has no order ID in memory, it looks for an existing order for this
+            // hall and table before creating a new one, so a table does not get a second order.
+            if (SystemModel.TableInfo.SaleCommandID <= 0)
+            {
+                DataSet ds = CoreLib.DataApiLayer.ShareClass.ClassFactory.FinanceListHelper.QueryListByIdArray("Salecommand_SelectCommandIDForomHallAndTable", SystemModel.TableInfo.HallID, SystemModel.TableInfo.TableID);
+                if (ds != null && ds.Tables[0].Rows.Count > 0)
+                {
+                    SystemModel.TableInfo.SaleCommandID = int.Parse(ds.Tables[0].Rows[0]["SaleCommand_ID"].ToString());
+                }
+
+            }
+            if (SystemModel.TableInfo.SaleCommandID <= 0)
+            {
+                CoreLib.DataApiLayer.DataModel.SaleCommandModel m = new CoreLib.DataApiLayer.DataModel.SaleCommandModel();
+                m.SaleCommand_HallID = SystemModel.TableInfo.HallID;
+                m.SaleCommand_Note = "";
+                // The guest count field must hold an integer, or creating the order fails here.
+                m.SaleCommand_PropleCount = int.Parse(PersoneNumText.EditValue.ToString());
+                m.SaleCommand_Status = 1;
+                m.SaleCommand_TableID = SystemModel.TableInfo.TableID;
+                m.SaleCommand_Total = 0;
+                m.SaleCommand_TotalFinal = 0;
+                m.SaleCommand_Discout = 0;
+                m.SaleCommand_ServiceID = SystemModel.CurrentUser_ID;
+                SystemModel.TableInfo.SaleCommandID = CoreLib.DataApiLayer.ShareClass.ClassFactory.MainFormDbLogicHelper.AddSaleCommand(m);
+
+            }
+            string sql = "";
+            MySql.Data.MySqlClient.MySqlTransaction connection = MYSqlDBHelper.UserInstance.OpenSqlTran(ref sql);
+            // All existing detail lines of this order are deleted and then rewritten from the grid
+            // inside the same transaction, so the grid is the complete source of truth: a row
+            // removed from the grid disappears from the database on save.
+            ClassFactory.MainFormDbLogicHelper.DeleteSaleDetaille(SystemModel.TableInfo.SaleCommandID, connection);
+            double total = 0;
+            double totalFinal = 0;
+            double discout = 0;
+            double totalQte = 0;
+            for (int i = 0; i < gridView1.RowCount; i++)
+            {
+                double price = 0;
+                double qte = 0;
+                double discout1 = 0;
+                double total1 = 0;
+                double totalFianl1 = 0;
+                int printedTimes = 0;
+                DateTime dt = System.DateTime.Now;
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_PrintTimes) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_PrintTimes).ToString() != "")
+                    printedTimes = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_PrintTimes).ToString());
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Price) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Price).ToString() != "")
+                    price = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Price).ToString());
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte).ToString() != "")
+                    qte = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte).ToString());
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Discout) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Discout).ToString() != "")
+                    discout1 = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Discout).ToString());
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Total) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Total).ToString() != "")
+                    total1 = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Total).ToString());
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_TotalFinal) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_TotalFinal).ToString() != "")
+                    totalFianl1 = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_TotalFinal).ToString());
+                // The command date cell is expected to hold a MySqlDateTime, as the refund code
+                // writes it; when the cell is empty, the current time is used.
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_CommandDate) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_CommandDate).ToString() != "")
+                    dt = (DateTime)(MySql.Data.Types.MySqlDateTime)gridView1.GetRowCellValue(i, SaleCommandDetaille_CommandDate);
+                var model = new SaleCommandDetaille();
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_ID) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_ID).ToString() != "")
+                    model.SaleCommandDetaille_ID = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_ID).ToString());
+                model.SaleCommandDetaille_HallID = SystemModel.TableInfo.HallID;
+                model.SaleCommandDetaille_TableID = SystemModel.TableInfo.TableID;
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_StockIDColumn) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_StockIDColumn).ToString() != "")
+                    model.SaleCommandDetaille_StockID = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_StockIDColumn).ToString());
+                model.SaleCommandDetaille_Price = price;
+                model.SaleCommandDetaille_Qte = qte;
+                model.SaleCommandDetaille_Discout = discout1;
+                model.SaleCommandDetaille_Total = total1;
+                model.SaleCommandDetaille_TotalFinal = totalFianl1;
+                model.SaleCommandDetaille_CommandDate = dt;
+                model.SaleCommandDetaille_SaleCommandID = SystemModel.TableInfo.SaleCommandID;
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Oprator) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Oprator).ToString() != "")
+                    model.SaleCommandDetaille_Oprator = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Oprator).ToString());
+                // Ticket status, note, delete note and stock status are read without null checks,
+                // so every grid row must have these cells filled before saving.
+                model.SaleCommandDetaille_TicketStatus = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_TicketStatus).ToString());
+
+                model.SaleCommandDetaille_Note = gridView1.GetRowCellValue(i, SaleCommandDetaille_Note).ToString();
+                model.SaleCommandDetaille_DeleteNote = gridView1.GetRowCellValue(i, SaleCommandDetaille_DeleteNote).ToString();
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantText) != null)
+                    model.SaleCommandDetaille_AssistantText = gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantText).ToString();
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantFlag) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantFlag).ToString() != "")
+                    model.SaleCommandDetaille_AssistantFlag = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantFlag).ToString());
+                // Row status 0 is stored as 1, so rows that never got a status set are saved with
+                // status 1; rows marked 2 (free) and 3 (refunded) keep their status.
+                int stockstatus = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_StockStatus).ToString());
+                if (stockstatus == 0)
+                    stockstatus = 1;
+                model.SaleCommandDetaille_StockStatus = stockstatus;
+                model.SaleCommandDetaille_PrintTimes = printedTimes;
+                ClassFactory.MainFormDbLogicHelper.AddSaleDetaille(model, connection);
+                total = total + total1;
+                totalFinal = totalFinal + totalFianl1;
+                // The order discount is summed as an amount, not a rate: a line with total 50 and
+                // discount 0.2 adds 10.
+                discout = discout + total1 * discout1;
+                totalQte = totalQte + qte;
+            }
+            CoreLib.DataApiLayer.DataModel.SaleCommandModel modelSale = new CoreLib.DataApiLayer.DataModel.SaleCommandModel();
+            modelSale.SaleCommand_ID = SystemModel.TableInfo.SaleCommandID;
+            modelSale.SaleCommand_Total = total;
+            modelSale.SaleCommand_TotalFinal = totalFinal;
+            modelSale.SaleCommand_Discout = discout;
+            modelSale.SaleCommand_TotalQte = totalQte;
+            ClassFactory.MainFormDbLogicHelper.UpdateSaleCommand(modelSale, connection);
+            // Commit is only reached when every insert and the header update succeed; an exception
+            // on the way leaves the transaction uncommitted.
+            connection.Commit();
+        }
+        #endregion
+
+        #region 处理删菜
+        /// <summary>
+        /// Lines whose ticket status is not 2 are removed outright after confirmation. Lines with
+        /// status 2 go through a refund dialog instead, so they are never simply deleted.
+        /// </summary>
+        private void DeleteStock()
+        {
+            int ticketStatus = 0;
+            string stockName = "";
+            double qte = 0;
+            if (gridView1.GetFocusedRowCellValue(SaleCommandDetaille_TicketStatus) != null && gridView1.GetFocusedRowCellValue(SaleCommandDetaille_TicketStatus).ToString() != "")
+                ticketStatus = int.Parse(gridView1.GetFocusedRowCellValue(SaleCommandDetaille_TicketStatus).ToString());
+            if (gridView1.GetFocusedRowCellValue(Stock_NameColumn) != null && gridView1.GetFocusedRowCellValue(Stock_NameColumn).ToString() != "")
+                stockName = gridView1.GetFocusedRowCellValue(Stock_NameColumn).ToString();
+            // The quantity is parsed as an integer, so a fractional quantity would throw here.
+            if (gridView1.GetFocusedRowCellValue(SaleCommandDetaille_Qte) != null && gridView1.GetFocusedRowCellValue(SaleCommandDetaille_Qte).ToString() != "")
+                qte = int.Parse(gridView1.GetFocusedRowCellValue(SaleCommandDetaille_Qte).ToString());
+            if (ticketStatus != 2)
+            {
+                if(DevComponents.DotNetBar.MessageBoxEx.Show("您是否确认删菜？","确认",MessageBoxButtons.OKCancel,MessageBoxIcon.Question)== DialogResult.OK)
+                {
+                    gridView1.DeleteSelectedRows();
+                }
+                
+            }
+            else
+            {
+                OffreForm f = new OffreForm();
+                f.Text = "退菜";
+                f.StockNameText.Text = stockName;
+                f.MaxStockNumberText.Text = f.MaxStockNumberText.Text.Replace("{0}",qte.ToString());
+                // The refund amount is limited to between 1 and the line's quantity.
+                f.AnnulerNumbrtText.Properties.MaxValue = decimal.Parse(qte.ToString());
+                f.AnnulerNumbrtText.Properties.MinValue = 1;
+                f.SystemModel = this.SystemModel;
+                f.gridView = gridView1;
+                f.gridColumn = SaleCommandDetaille_DeleteNote;
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    InsertStockForReturn();
+                }
+
+            }
+            // Runs after either path so the name marks match the row statuses.
+            CheckRetourStr();
+
+
+        }
+        #endregion
+
+
+        #region 辅助方法
+        /// <summary>
+        /// 判断销售列表里 一个单品是否已经存在
+        /// </summary>
+        /// <param name="stockID"></param>
+        /// <param name="price"></param>
+        /// <param name="StockStatus"></param>
+        /// <returns>存在返回Index，不存在返回-1</returns>
+        public int IsEditOrAddForSaleView(int stockID, double price, int StockStatus, int printTimes)
+        {
+            // A row counts as the same item only when stock ID, price, status and print count all
+            // match, starting from row 0; otherwise the result is -1.
+            int index = CoreLib.DataApiLayer.ShareClass.Outils.LocateRowByMultipleValues(gridView1, new DevExpress.XtraGrid.Columns.GridColumn[] { SaleCommandDetaille_StockIDColumn, SaleCommandDetaille_Price, SaleCommandDetaille_StockStatus, SaleCommandDetaille_PrintTimes }, new object[] { stockID, price, StockStatus, printTimes }, 0);
+            return index;
+        }
+        #endregion
+    }
+}
