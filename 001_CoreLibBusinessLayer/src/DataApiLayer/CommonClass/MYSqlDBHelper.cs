@@ -1,0 +1,107 @@
+using System.Configuration;
+using System.Data;
+using MySql.Data.MySqlClient;
+
+namespace CoreLib.DataApiLayer.CommonClass
+{
+    /// <summary>
+    /// MySQL access for the whole program; the connection string is "ConnectionString" in the start
+    /// program's settings file.
+    /// </summary>
+    public class MYSqlDBHelper
+    {
+        private static MYSqlDBHelper _userInstance;
+
+        public static MYSqlDBHelper UserInstance
+        {
+            get
+            {
+                if (_userInstance == null)
+                    _userInstance = new MYSqlDBHelper();
+                return _userInstance;
+            }
+        }
+
+        private string _connectionString;
+
+        /// <summary>
+        /// Read from the settings file on first use; set it to point the program at another server.
+        /// </summary>
+        public string ConnectionString
+        {
+            get
+            {
+                if (_connectionString == null)
+                {
+                    ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["ConnectionString"];
+                    _connectionString = cs == null ? "" : cs.ConnectionString;
+                }
+                return _connectionString;
+            }
+            set { _connectionString = value; }
+        }
+
+        public MySqlConnection OpenConnection()
+        {
+            MySqlConnection conn = new MySqlConnection(ConnectionString);
+            conn.Open();
+            return conn;
+        }
+
+        /// <summary>
+        /// Opens a connection and begins a transaction on it; the caller commits. sql is left as it is.
+        /// </summary>
+        public MySqlTransaction OpenSqlTran(ref string sql)
+        {
+            return OpenConnection().BeginTransaction();
+        }
+
+        private static MySqlCommand Command(MySqlConnection conn, MySqlTransaction tran, string sql, MySqlParameter[] parameters)
+        {
+            MySqlCommand cmd = new MySqlCommand(sql, conn, tran);
+            if (parameters != null)
+                cmd.Parameters.AddRange(parameters);
+            return cmd;
+        }
+
+        public DataSet ExecuteDataSet(string sql, params MySqlParameter[] parameters)
+        {
+            using (MySqlConnection conn = OpenConnection())
+            {
+                DataSet ds = new DataSet();
+                new MySqlDataAdapter(Command(conn, null, sql, parameters)).Fill(ds);
+                return ds;
+            }
+        }
+
+        public DataTable ExecuteDataTable(string sql, params MySqlParameter[] parameters)
+        {
+            return ExecuteDataSet(sql, parameters).Tables[0];
+        }
+
+        public int ExecuteNonQuery(string sql, params MySqlParameter[] parameters)
+        {
+            using (MySqlConnection conn = OpenConnection())
+                return Command(conn, null, sql, parameters).ExecuteNonQuery();
+        }
+
+        public object ExecuteScalar(string sql, params MySqlParameter[] parameters)
+        {
+            using (MySqlConnection conn = OpenConnection())
+                return Command(conn, null, sql, parameters).ExecuteScalar();
+        }
+
+        /// <summary>
+        /// Runs a statement inside a transaction opened by OpenSqlTran.
+        /// </summary>
+        public int ExecuteNonQuery(MySqlTransaction tran, string sql, params MySqlParameter[] parameters)
+        {
+            return Command(tran.Connection, tran, sql, parameters).ExecuteNonQuery();
+        }
+
+        public object ExecuteScalar(MySqlTransaction tran, string sql, params MySqlParameter[] parameters)
+        {
+            return Command(tran.Connection, tran, sql, parameters).ExecuteScalar();
+        }
+    }
+}
