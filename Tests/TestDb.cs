@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using CoreLib.DataApiLayer.CommonClass;
+using MySql.Data.MySqlClient;
+
+namespace Tests
+{
+    /// <summary>
+    /// Gives each test a database made anew from schema.sql. The database is the one in
+    /// Tests.dll.config, or SAS_TEST_DB when that is set (so several runs can go side by side).
+    /// </summary>
+    public static class TestDb
+    {
+        public static void Reset()
+        {
+            var b = new MySqlConnectionStringBuilder(MYSqlDBHelper.UserInstance.ConnectionString);
+            string name = Environment.GetEnvironmentVariable("SAS_TEST_DB");
+            if (!string.IsNullOrEmpty(name))
+                b.Database = name;
+            string db = b.Database;
+            b.Database = "";
+            using (var conn = new MySqlConnection(b.ConnectionString))
+            {
+                conn.Open();
+                new MySqlCommand("DROP DATABASE IF EXISTS `" + db + "`", conn).ExecuteNonQuery();
+                new MySqlCommand("CREATE DATABASE `" + db + "` DEFAULT CHARACTER SET utf8mb4", conn).ExecuteNonQuery();
+            }
+            b.Database = db;
+            MYSqlDBHelper.UserInstance.ConnectionString = b.ConnectionString;
+            using (var conn = MYSqlDBHelper.UserInstance.OpenConnection())
+                new MySqlScript(conn, File.ReadAllText(Path.Combine(TestContext.Dir, "schema.sql"))).Execute();
+        }
+    }
+
+    internal static class TestContext
+    {
+        public static string Dir { get { return Path.GetDirectoryName(typeof(TestDb).Assembly.Location); } }
+    }
+}
