@@ -5,6 +5,7 @@ set -e
 root=$(cd "$(dirname "$0")/.." && pwd); cd "$root"
 export MONO_IOMAP=all
 dotnet build SAS.slnx -nologo -v q
+mkdir -p .db
 runner=$(ls -d ~/.nuget/packages/nunit.consolerunner/*/tools/nunit3-console.exe | tail -1)
 run() { if [ -z "$DISPLAY" ]; then xvfb-run -a -s "-screen 0 1600x1000x24" "$@"; else "$@"; fi; }
 set +e
