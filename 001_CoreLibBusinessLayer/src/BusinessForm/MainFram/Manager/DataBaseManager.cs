@@ -42,6 +42,11 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram.Manager
                 foreach (string name in TableNames())
                     new MySqlDataAdapter("SELECT * FROM `" + name + "`", conn).Fill(ds, name);
             }
+            // Dates are written as they are, without the time zone of this computer.
+            foreach (DataTable t in ds.Tables)
+                foreach (DataColumn c in t.Columns)
+                    if (c.DataType == typeof(DateTime))
+                        c.DateTimeMode = DataSetDateTime.Unspecified;
             ds.WriteXml(fileName, XmlWriteMode.WriteSchema);
         }
         #endregion
