@@ -14,7 +14,7 @@ namespace Resources
                 if (_instance == null)
                     lock (obj)
                         if (_instance == null)
-                            _instance = new ResourceManager("Resource.FieldResource", typeof(SRC).Assembly);
+                            _instance = new ResourceManager("Resources.FieldResource", typeof(SRC).Assembly);
                 return _instance;
             }
         }
