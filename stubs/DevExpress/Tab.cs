@@ -1,0 +1,66 @@
+// Stand-in for the DevExpress suite (no registry serves it): DevExpress.XtraTab, a WinForms TabControl.
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraTab
+{
+    public enum TabHeaderLocation { Top, Bottom, Left, Right }
+    public enum TabOrientation { Default, Horizontal, Vertical }
+
+    public partial class PageAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+    }
+
+    public partial class XtraTabPage : TabPage { }
+
+    public partial class XtraTabControl : TabControl, ISupportInitialize
+    {
+        ImageCollection images;
+        TabHeaderLocation headerLocation;
+        DefaultBoolean showTabHeader = DefaultBoolean.Default;
+
+        public PageAppearance AppearancePage { get; } = new PageAppearance();
+        public TabOrientation HeaderOrientation { get; set; }
+        public int TabPageWidth { get; set; }
+
+        public TabHeaderLocation HeaderLocation
+        {
+            get { return headerLocation; }
+            set
+            {
+                headerLocation = value;
+                Alignment = value == TabHeaderLocation.Left ? TabAlignment.Left : value == TabHeaderLocation.Right ? TabAlignment.Right
+                    : value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : TabAlignment.Top;
+                Multiline = Alignment == TabAlignment.Left || Alignment == TabAlignment.Right;
+            }
+        }
+
+        /// <summary>False hides the page headers (the pages stay).</summary>
+        public DefaultBoolean ShowTabHeader
+        {
+            get { return showTabHeader; }
+            set { showTabHeader = value; if (value == DefaultBoolean.False) { Appearance = TabAppearance.FlatButtons; ItemSize = new Size(0, 1); SizeMode = TabSizeMode.Fixed; } }
+        }
+
+        /// <summary>The page images (by XtraTabPage.ImageIndex).</summary>
+        public ImageCollection Images
+        {
+            get { return images; }
+            set
+            {
+                images = value;
+                var il = new ImageList { ImageSize = value == null ? new Size(16, 16) : value.ImageSize, ColorDepth = ColorDepth.Depth32Bit };
+                if (value != null) foreach (var i in value.Images) il.Images.Add(i);
+                ImageList = il;
+            }
+        }
+
+        public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
+
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+    }
+}
