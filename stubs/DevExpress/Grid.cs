@@ -342,7 +342,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (gc == null || gc == hooked) { LayoutChanged(); return; }
             hooked = gc;
             var g = gc.Grid;
-            g.CurrentCellChanged += (s, e) => { if (!syncing && g.CurrentCell != null && gc.MainView == this) { syncing = true; try { Focus(g.CurrentCell.RowIndex, false); } finally { syncing = false; } } };
+            // only the user's moves (the grid has the focus) move the focused row; data changes do not
+            g.CurrentCellChanged += (s, e) => { if (!syncing && g.ContainsFocus && g.CurrentCell != null && gc.MainView == this) { syncing = true; try { Focus(g.CurrentCell.RowIndex, false); } finally { syncing = false; } } };
             g.CellFormatting += OnCellFormatting;
             g.CellParsing += OnCellParsing;
             g.CellPainting += OnCellPainting;
@@ -369,7 +370,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             LayoutChanged();
             var g = GridControl?.Grid;
-            if (g != null && g.DataSource != d) g.DataSource = d;
+            if (g != null && g.DataSource != d) { syncing = true; try { g.DataSource = d; } finally { syncing = false; } }
             bool quiet = InitCount > 0 || (GridControl?.Initializing ?? false);
             Focus(d != null && d.Count > 0 ? 0 : InvalidRowHandle, !quiet);
         }

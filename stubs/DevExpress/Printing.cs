@@ -60,7 +60,7 @@ namespace DevExpress.XtraPrinting
 
         /// <summary>The text lines of the last document made (header, captions, rows, summaries, footer).</summary>
         public List<string> LastPrintedLines { get; private set; } = new List<string>();
-        /// <summary>The pages the last Print() drew (when no printer is installed it draws to these images).</summary>
+        /// <summary>The page images drawn when no printer is installed (by Print() and the preview).</summary>
         public List<Image> LastPrintedPages { get; } = new List<Image>();
 
         public void CreateDocument()
@@ -75,37 +75,55 @@ namespace DevExpress.XtraPrinting
             LastPrintedLines = lines;
         }
 
+        /// <summary>Draws the lines from <paramref name="next"/> on one page; false when none are left.</summary>
+        bool DrawPage(Graphics g, Rectangle bounds, ref int next)
+        {
+            var font = PageHeaderFooter?.Header.Font ?? SystemFonts.DefaultFont;
+            float y = bounds.Top, h = font.GetHeight(g) + 2;
+            while (next < LastPrintedLines.Count && y + h <= bounds.Bottom)
+            {
+                g.DrawString(LastPrintedLines[next++].Replace("\t", "    "), font, Brushes.Black, bounds.Left, y);
+                y += h;
+            }
+            return next < LastPrintedLines.Count;
+        }
+
         PrintDocument MakeDocument()
         {
             CreateDocument();
             var doc = new PrintDocument { DocumentName = "SAS" };
             int next = 0;
             doc.BeginPrint += (s, e) => next = 0;
-            doc.PrintPage += (s, e) =>
-            {
-                var font = PageHeaderFooter?.Header.Font ?? SystemFonts.DefaultFont;
-                float y = e.MarginBounds.Top, h = font.GetHeight(e.Graphics) + 2;
-                while (next < LastPrintedLines.Count && y + h <= e.MarginBounds.Bottom)
-                {
-                    e.Graphics.DrawString(LastPrintedLines[next++].Replace("\t", "    "), font, Brushes.Black, e.MarginBounds.Left, y);
-                    y += h;
-                }
-                e.HasMorePages = next < LastPrintedLines.Count;
-            };
+            doc.PrintPage += (s, e) => e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds, ref next);
             return doc;
         }
+
+        /// <summary>Draws the document on A4 page images (100 dpi); used when no printer is installed.</summary>
+        void RenderPages()
+        {
+            CreateDocument();
+            LastPrintedPages.Clear();
+            int next = 0;
+            bool more = true;
+            while (more)
+            {
+                var page = new Bitmap(827, 1169);
+                using (var g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    more = DrawPage(g, new Rectangle(100, 100, 627, 969), ref next);
+                }
+                LastPrintedPages.Add(page);
+            }
+        }
+
+        static bool HasPrinter { get { return PrinterSettings.InstalledPrinters.Count > 0; } }
 
         /// <summary>Prints on the default printer; without any printer the pages are drawn to LastPrintedPages.</summary>
         public void Print()
         {
-            using (var doc = MakeDocument())
-            {
-                var preview = PrinterSettings.InstalledPrinters.Count == 0 ? new PreviewPrintController() : null;
-                if (preview != null) doc.PrintController = preview;
-                doc.Print();
-                LastPrintedPages.Clear();
-                if (preview != null) LastPrintedPages.AddRange(preview.GetPreviewPageInfo().Select(p => p.Image));
-            }
+            if (!HasPrinter) { RenderPages(); return; }
+            using (var doc = MakeDocument()) doc.Print();
         }
 
         public void ShowPreview() { Preview(false); }
@@ -114,7 +132,17 @@ namespace DevExpress.XtraPrinting
         void Preview(bool modal)
         {
             if (PreviewHook != null) { CreateDocument(); PreviewHook(this); return; }
-            var dlg = new PrintPreviewDialog { Document = MakeDocument(), Width = 800, Height = 600 };
+            Form dlg;
+            if (HasPrinter) dlg = new PrintPreviewDialog { Document = MakeDocument() };
+            else
+            {
+                RenderPages();
+                dlg = new Form { Text = "Preview" };
+                var pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+                foreach (var p in LastPrintedPages) pages.Controls.Add(new PictureBox { Image = p, SizeMode = PictureBoxSizeMode.AutoSize });
+                dlg.Controls.Add(pages);
+            }
+            dlg.Size = new Size(860, 700);
             if (modal) dlg.ShowDialog(); else dlg.Show();
         }
     }

@@ -81,7 +81,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             List<Control> l;
             if (!map.TryGetValue(item, out l)) map[item] = l = new List<Control>();
-            if (c != null) { l.Add(c); c.Name = item.Name; c.Enabled = item.Enabled; }
+            if (c != null) { l.Add(c); c.Name = item.Name ?? ""; c.Enabled = item.Enabled; }
             if (hooked.Add(item)) item.Changed += OnChanged;
         }
 
