@@ -1,3 +1,5 @@
+using System.Configuration;
+
 namespace CoreLib.DataApiLayer.DataModel
 {
     /// <summary>
@@ -30,8 +32,8 @@ namespace CoreLib.DataApiLayer.DataModel
         public string CurrentDepartment_Name = "";
         public int CurrentUser_BeginSale;
         /// <summary>SAS or Restaurant, from the settings file.</summary>
-        public string Edition = "SAS";
+        public string Edition = ConfigurationManager.AppSettings["Edition"] ?? "SAS";
         /// <summary>SAS, MBACK, Cloth, Shoes, SuperMarket, CigWine, Office, Cosmetics, Factory, Cafe or Tea.</summary>
-        public string StoreType = "SAS";
+        public string StoreType = ConfigurationManager.AppSettings["StoreType"] ?? "SAS";
     }
 }
