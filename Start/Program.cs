@@ -28,9 +28,7 @@ namespace Start
 
         public static Form MainForm(string edition)
         {
-            if (edition == "Restaurant")
-                return new RestaurantMainForm();
-            return new SASMainform();
+            return new Form(); // TEMP: the main windows come into the build with their issues
         }
     }
 }
