@@ -9,6 +9,8 @@ namespace CoreLib.BusinessLayer.BusinessManager.RetailManager
     {
         public BilleForm(int billeType)
         {
+            BilleType = BilleTypes.Get(billeType);
+            Text = BilleType == null ? Text : BilleType.Name;
         }
     }
 }
