@@ -1,0 +1,170 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CoreLib.BusinessLayer.BusinessManager.RetailManager;
+using CoreLib.BusinessLayer.BusinessParentForm;
+using CoreLib.DataApiLayer.CommonClass;
+using DevComponents.DotNetBar;
+using DevExpress.XtraGrid.Views.Grid;
+using NUnit.Framework;
+
+namespace Tests
+{
+    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    public class BilleTests
+    {
+        static MYSqlDBHelper Db { get { return MYSqlDBHelper.UserInstance; } }
+        static decimal Sql(string sql) { return Convert.ToDecimal(Db.ExecuteScalar(sql)); }
+        static decimal StockQte(string code)
+        {
+            return Sql("SELECT IFNULL(SUM(d.BilleDetaille_Qte * d.BilleDetaille_StockType), 0) FROM BilleDetaille d JOIN Stock s ON s.Stock_ID = d.BilleDetaille_StockID WHERE s.Stock_Code = '" + code + "'");
+        }
+        static T Get<T>(Form f, string name)
+        {
+            return (T)typeof(FormBilleSAS).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        }
+        static void Click(Form f, string button) { Get<Button>(f, button).PerformClick(); }
+
+        BilleForm form;
+
+        [SetUp]
+        public void Open()
+        {
+            TestDb.Reset();
+            Db.ExecuteNonQuery("INSERT INTO Stock (Stock_Code, Stock_Name, Stock_CostsPrice, Stock_SalePrice) VALUES ('A001', '可乐', 2, 3), ('B002', '雪碧', 4, 5)");
+            Db.ExecuteNonQuery("INSERT INTO Supplier (Supplier_Name) VALUES ('甲供应商')");
+            Db.ExecuteNonQuery("INSERT INTO CardClient (CardClient_Name) VALUES ('乙客户')");
+            Db.ExecuteNonQuery("INSERT INTO StoreHouse (StoreHouse_Name) VALUES ('总仓')");
+            MessageBoxEx.AutoAnswer = t => DialogResult.OK;
+        }
+
+        [TearDown]
+        public void Close()
+        {
+            if (form != null) form.Close();
+            MessageBoxEx.AutoAnswer = null;
+        }
+
+        BilleForm Bill(int type, bool partner, bool storeHouse, params string[] codes)
+        {
+            if (form != null) form.Close();
+            form = new BilleForm(type);
+            form.Show();
+            Application.DoEvents();
+            if (partner) Pick("peopleView", "SupplierpopupContainerEdit");
+            if (storeHouse) Pick("storeHouseView", "StoreHousepopupContainerEdit");
+            foreach (string code in codes) Scan(code);
+            return form;
+        }
+
+        void Pick(string view, string edit)
+        {
+            Get<GridView>(form, view).FocusedRowHandle = 0;
+            Get<DevExpress.XtraEditors.PopupContainerEdit>(form, edit).ClosePopup();
+        }
+
+        void Scan(string code)
+        {
+            typeof(FormBilleSAS).GetMethod("CodeBarFucntinBtn_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { form, null });
+            Form input = form.OwnedForms.Single();
+            input.Controls["CodeBarText"].Text = code;
+            ((Button)input.Controls["OkBtn"]).PerformClick();
+        }
+
+        GridView Lines { get { return Get<GridView>(form, "BilleDetailleView"); } }
+
+        void ListTab()
+        {
+            var tabs = Get<DevExpress.XtraTab.XtraTabControl>(form, "BilleTabControl");
+            tabs.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, "ListTabPage");
+            Application.DoEvents();
+        }
+
+        [Test]
+        public void PurchaseRaisesStockAndSaleLowersIt()
+        {
+            Bill(1, true, true, "A001", "A001", "B002");
+            Click(form, "SaveBtn");
+            Assert.AreEqual(2, StockQte("A001"));
+            Assert.AreEqual(1, StockQte("B002"));
+            Assert.AreEqual(8, Sql("SELECT Bille_MustPay FROM Bille"));
+            Bill(3, true, true, "A001");
+            Click(form, "SaveBtn");
+            Assert.AreEqual(1, StockQte("A001"));
+            Assert.AreEqual(3, Sql("SELECT Bille_MustPay FROM Bille WHERE Bille_Type = 3"));
+        }
+
+        [Test]
+        public void ExchangeLineWithNegativeQteCountsOut()
+        {
+            Bill(5, true, true, "A001", "B002");
+            Lines.SetRowCellValue(0, "BilleDetaille_Qte", -1m);
+            Click(form, "SaveBtn");
+            Assert.AreEqual(-1, StockQte("A001"));
+            Assert.AreEqual(1, StockQte("B002"));
+        }
+
+        [Test]
+        public void SaveRefusesNoLineNoStoreHouseNoPartner()
+        {
+            Bill(1, false, false);
+            Click(form, "SaveBtn");
+            StringAssert.Contains("商品", MessageBoxEx.LastText);
+            Scan("A001");
+            Click(form, "SaveBtn");
+            StringAssert.Contains("仓库", MessageBoxEx.LastText);
+            Pick("storeHouseView", "StoreHousepopupContainerEdit");
+            Click(form, "SaveBtn");
+            StringAssert.Contains("供应商", MessageBoxEx.LastText);
+            Bill(15, false, false);
+            Click(form, "SaveBtn");
+            StringAssert.Contains("金额", MessageBoxEx.LastText);
+            Assert.AreEqual(0, Sql("SELECT COUNT(*) FROM Bille"));
+        }
+
+        [Test]
+        public void AuditedBillCannotBeDeleted()
+        {
+            Bill(8, false, true, "A001");
+            Click(form, "SaveBtn");
+            ListTab();
+            Click(form, "AuditBtn");
+            Click(form, "DelBtn");
+            StringAssert.Contains("已审核", MessageBoxEx.LastText);
+            Assert.AreEqual(1, Sql("SELECT COUNT(*) FROM Bille WHERE Bille_Audit = 1"));
+            Assert.AreEqual(1, StockQte("A001"));
+        }
+
+        [Test]
+        public void EditingSavedBillReplacesItsLines()
+        {
+            Bill(1, true, true, "A001", "B002");
+            Click(form, "SaveBtn");
+            ListTab();
+            Click(form, "EditBilleButton");
+            Lines.FocusedRowHandle = 1;
+            Click(form, "DeleteStock");
+            Scan("A001");
+            Click(form, "SaveBtn");
+            Assert.AreEqual(1, Sql("SELECT COUNT(*) FROM Bille"));
+            Assert.AreEqual(1, Sql("SELECT COUNT(*) FROM BilleDetaille"));
+            Assert.AreEqual(2, StockQte("A001"));
+            Assert.AreEqual(0, StockQte("B002"));
+        }
+
+        [Test]
+        public void CodeBarAddsKnownStockAndRefusesUnknown()
+        {
+            Db.ExecuteNonQuery("INSERT INTO CodeBarRule (CodeBarRule_Prefix, CodeBarRule_Length) VALUES ('22', 4)");
+            Bill(1, false, false, "A001", "22A001789");
+            Assert.AreEqual(1, Lines.RowCount);
+            Assert.AreEqual(2m, Lines.GetRowCellValue(0, "BilleDetaille_Qte"));
+            Scan("999");
+            StringAssert.Contains("999", MessageBoxEx.LastText);
+            Assert.AreEqual(1, Lines.RowCount);
+        }
+    }
+}
