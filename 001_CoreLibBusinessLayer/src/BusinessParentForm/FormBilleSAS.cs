@@ -18,6 +18,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
+using DevExpress.XtraPrinting;
 using MySql.Data.MySqlClient;
 
 namespace CoreLib.BusinessLayer.BusinessParentForm
@@ -174,7 +175,6 @@ namespace CoreLib.BusinessLayer.BusinessParentForm
             grid.Dock = DockStyle.Fill;
             popup.Controls.Add(grid);
             popup.Size = new Size(320, 220);
-            Controls.Add(popup);
             edit.Properties.PopupControl = popup;
             return view;
         }
@@ -495,12 +495,37 @@ namespace CoreLib.BusinessLayer.BusinessParentForm
         #region 打印
         private void PrintBilleBtn_Click(object sender, EventArgs e)
         {
-            PrintGrid(BilleDetailleGrid, BilleCodeText.Text);
+            string info = "单号：" + BilleCodeText.Text + "  日期：" + BilleDate.DateTime.ToString("yyyy-MM-dd");
+            if (BilleType.Partner != null)
+                info += "  " + BilleType.PartnerCaption + "：" + SupplierpopupContainerEdit.Text;
+            if (BilleType.MovesStock)
+                info += "  仓库：" + StoreHousepopupContainerEdit.Text;
+            PrintGrid(BilleDetailleGrid, info);
         }
 
         private void PrintDetaillbtn_Click(object sender, EventArgs e)
         {
             PrintGrid(BilleListGrid, "");
+        }
+
+        /// <summary>
+        /// 打印：页眉为门店名称、地址和打印模板的标题（没有模板用单据类型名），页脚为模板的页脚。
+        /// </summary>
+        private void PrintGrid(GridControl grid, string info)
+        {
+            DataTable shop = Db.ExecuteDataTable(SqlMap.Get("Bille_Shop"));
+            DataTable model = Db.ExecuteDataTable(SqlMap.Get("Bille_PrintModel"), new MySqlParameter("@type", BilleType.Type));
+            string title = model.Rows.Count > 0 ? model.Rows[0]["PrintModel_Title"].ToString() : "";
+            PageHeaderFooter headerFooter = new PageHeaderFooter();
+            if (shop.Rows.Count > 0)
+                headerFooter.Header.Content.AddRange(new string[] { shop.Rows[0]["Shops_Name"].ToString(), shop.Rows[0]["Shops_Adress"].ToString() });
+            headerFooter.Header.Content.AddRange(new string[] { title == "" ? BilleType.Name : title, info });
+            if (model.Rows.Count > 0)
+                headerFooter.Footer.Content.Add(model.Rows[0]["PrintModel_Footer"].ToString());
+            printableComponentLink1.PageHeaderFooter = headerFooter;
+            printableComponentLink1.Component = grid;
+            printableComponentLink1.CreateDocument();
+            printableComponentLink1.ShowPreview();
         }
         #endregion
 
