@@ -417,7 +417,6 @@ namespace CoreLib.BusinessLayer.BusinessParentForm
         private void SaveBtn_Click(object sender, EventArgs e)
         {
             BilleDetailleView.PostEditor();
-            BilleDetailleView.UpdateCurrentRow();
             if (BilleType == null)
                 return;
             CountMustPay();
