@@ -119,10 +119,28 @@ namespace Tests
             Pick("storeHouseView", "StoreHousepopupContainerEdit");
             Click(form, "SaveBtn");
             StringAssert.Contains("供应商", MessageBoxEx.LastText);
-            Bill(15, false, false);
+            Bill(15, true, false);
             Click(form, "SaveBtn");
             StringAssert.Contains("金额", MessageBoxEx.LastText);
             Assert.AreEqual(0, Sql("SELECT COUNT(*) FROM Bille"));
+            Get<DevExpress.XtraEditors.TextEdit>(form, "AlreadyPayeText").EditValue = 50m;
+            Click(form, "SaveBtn");
+            Assert.AreEqual(50, Sql("SELECT Bille_AlreadyPay FROM Bille WHERE Bille_Type = 15 AND Bille_SupplierID = 1"));
+        }
+
+        [Test]
+        public void PrintShowsShopHeaderAndPrintModel()
+        {
+            Db.ExecuteNonQuery("INSERT INTO Shops (Shops_Name, Shops_Adress) VALUES ('一号店', '中山路1号')");
+            Db.ExecuteNonQuery("INSERT INTO PrintModel (PrintModel_BilleType, PrintModel_Title, PrintModel_Footer) VALUES (1, '采购单', '谢谢')");
+            Bill(1, true, true, "A001");
+            var link = Get<DevExpress.XtraPrinting.PrintableComponentLink>(form, "printableComponentLink1");
+            DevExpress.XtraPrinting.PrintableComponentLink.PreviewHook = l => { };
+            try { Click(form, "PrintBilleBtn"); }
+            finally { DevExpress.XtraPrinting.PrintableComponentLink.PreviewHook = null; }
+            string text = string.Join("\n", link.LastPrintedLines);
+            foreach (string s in new[] { "一号店", "中山路1号", "采购单", "甲供应商", "可乐", "谢谢" })
+                StringAssert.Contains(s, text);
         }
 
         [Test]
