@@ -1,5 +1,12 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
+using CoreLib.BusinessLayer.BaseManager.AccountManager;
+using CoreLib.BusinessLayer.BusinessForm.UserLicence;
+using CoreLib.BusinessLayer.ClassResources;
+using CoreLib.DataApiLayer.DataModel;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 
 namespace CoreLib.BusinessLayer.BusinessForm.MainFram
 {
@@ -21,9 +28,181 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             base.Dispose(disposing);
         }
 
+        #region 主窗体: Load, Activated, 状态栏
+        private void SASMainform_Load(object sender, EventArgs e)
+        {
+            // without a window manager (Xvfb) nothing maximizes the window: it fills the screen then
+            this.Bounds = Screen.FromControl(this).WorkingArea;
+            this.WindowState = FormWindowState.Maximized;
+            this.MainMenu.SelectedPage = this.M1;
+            this.groupControl1.Text = this.SASMainMenu.SelectedTabPage.Text;
+            ShowStatus();
+            ApplyProfile();
+            // 未注册版本: nothing registers the program
+            this.IsRegesterText.Visible = true;
+            this.TempTimer.Start();
+        }
+
+        private void SASMainform_Activated(object sender, EventArgs e)
+        {
+            ShowStatus();
+        }
+
+        private void TempTimer_Tick(object sender, EventArgs e)
+        {
+            this.TempTimer.Stop();
+            ShowStatus();
+        }
+
+        /// <summary>
+        /// 状态栏: 操作组, 操作员 and 日始 state of the user logged in.
+        /// </summary>
+        private void ShowStatus()
+        {
+            SystemModel m = SystemModel.Current;
+            this.DepartmentStatusBar.Caption = StatusResource.DepartmentCaption + m.CurrentDepartment_Name;
+            this.SystemUserStatusText.Caption = StatusResource.UserCaption + m.CurrentUser_Name;
+            this.BeginSaleStatusText.Caption = StatusResource.BeginSaleText(m.CurrentUser_BeginSale);
+        }
+
+        private void PurchasePage_VisibleChanged(object sender, EventArgs e)
+        {
+            if (this.SASMainMenu.SelectedTabPage != null)
+                this.groupControl1.Text = this.SASMainMenu.SelectedTabPage.Text;
+        }
+        #endregion
+
+        #region Menu: 下拉按钮弹出菜单
+        /// <summary>
+        /// Shows the button's DropDownControl popup under the button.
+        /// </summary>
+        private void ShowDropDownMenu(DropDownButton button)
+        {
+            PopupMenu menu = button.DropDownControl as PopupMenu;
+            if (menu != null)
+                menu.ShowPopup(button.PointToScreen(new Point(0, button.Height)));
+        }
+
+        private void CFDownButton_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.CFDownButton);
+        }
+
+        private void KCTZBtn_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.KCTZBtn);
+        }
+
+        private void PyPkBtn_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.PyPkBtn);
+        }
+
+        private void StockMoveBtn_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.StockMoveBtn);
+        }
+
+        private void StockInOutListDownButton_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.StockInOutListDownButton);
+        }
+
+        private void EmpTopListBtn_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.EmpTopListBtn);
+        }
+
+        private void XSAnanlyseBtn_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.XSAnanlyseBtn);
+        }
+
+        private void StockFianceDownButton_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.StockFianceDownButton);
+        }
+
+        private void SaleAnanlyseBtn_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.SaleAnanlyseBtn);
+        }
+
+        private void EmpFinaceDownButton_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.EmpFinaceDownButton);
+        }
+
+        private void GYSDownButton_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.GYSDownButton);
+        }
+
+        private void AccountBtn_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.AccountBtn);
+        }
+
+        private void EventDownButton_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.EventDownButton);
+        }
+
+        private void PriceMangerDownButton_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.PriceMangerDownButton);
+        }
+
+        private void QuotataionDownButton_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.QuotataionDownButton);
+        }
+
+        private void SystemConfigBtn_Click(object sender, EventArgs e)
+        {
+            ShowDropDownMenu(this.SystemConfigBtn);
+        }
+        #endregion
+
+        #region 应用程序菜单: 退出, 关于, 重新登陆, 软件注册
+        private void ClosebarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.Close();
+            Application.Exit();
+        }
+
+        private void AboutBtn_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            // LogoStatusText: 产品名-版本
+            string logo = this.LogoStatusText.Caption;
+            int i = logo.LastIndexOf('-');
+            string product = i < 0 ? logo : logo.Substring(0, i);
+            string version = i < 0 ? "" : logo.Substring(i + 1);
+            using (AboutForm about = new AboutForm(product, version))
+                about.ShowDialog(this);
+        }
+
+        private void RelogoinBtn_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using (LoginForm login = new LoginForm())
+            {
+                if (login.ShowDialog() != DialogResult.OK)
+                    return;
+            }
+            ShowStatus();
+            ApplyProfile();
+        }
+
+        private void UserLicenceButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using (UserLicenceForm licence = new UserLicenceForm())
+                licence.ShowDialog(this);
+            // the check refuses every key: the program stays unregistered
+            this.IsRegesterText.Visible = true;
+        }
+        #endregion
+
         #region 控件
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
         private DevExpress.XtraBars.Ribbon.RibbonControl MainMenu;
         private DevExpress.XtraBars.Ribbon.ApplicationMenu applicationMenu1;
         private DevExpress.XtraBars.BarButtonItem ImportButtonItem;
