@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CoreLib.BusinessLayer.BaseManager.AccountManager;
+using CoreLib.BusinessLayer.BusinessForm.MainFram;
+using CoreLib.BusinessLayer.BusinessForm.UserLicence;
+using CoreLib.DataApiLayer.CommonClass;
+using DevComponents.DotNetBar;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using NUnit.Framework;
+
+namespace Tests
+{
+    [TestFixture]
+    public class MainFormTests
+    {
+        SASMainform form;
+
+        [SetUp]
+        public void SetUp()
+        {
+            TestDb.Reset();
+            MessageBoxEx.AutoAnswer = t => DialogResult.OK;
+            Assert.IsTrue(LoginForm.Login("admin", "admin"));
+            form = new SASMainform();
+            form.Show();
+            Application.DoEvents();
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            MessageBoxEx.AutoAnswer = null;
+            form.Dispose();
+        }
+
+        T Field<T>(string name)
+        {
+            return (T)typeof(SASMainform).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Runs <paramref name="act"/> on the dialog of type T once it is shown (inside its modal loop).</summary>
+        static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                act(f);
+            };
+            t.Start();
+        }
+
+        [Test]
+        public void MainWindowShowsUserAndGroupAndPageMenus()
+        {
+            Assert.AreEqual("当前操作组：系统管理组", Field<BarStaticItem>("DepartmentStatusBar").Caption);
+            Assert.AreEqual("当前操作员：系统管理员", Field<BarStaticItem>("SystemUserStatusText").Caption);
+            Assert.AreEqual("日始操作还没有进行", Field<BarStaticItem>("BeginSaleStatusText").Caption);
+            Assert.IsTrue(Field<LabelControl>("IsRegesterText").Visible);
+
+            Field<XtraTabControl>("SASMainMenu").SelectedTabPage = Field<XtraTabPage>("xtraTabPage3");
+            Application.DoEvents();
+            Assert.AreEqual("库存管理", Field<GroupControl>("groupControl1").Text);
+            DropDownButton btn = Field<DropDownButton>("KCTZBtn");
+            btn.PerformClick();
+            Assert.IsTrue(((PopupMenu)btn.DropDownControl).Visible);
+            ((PopupMenu)btn.DropDownControl).HidePopup();
+        }
+
+        [Test]
+        public void ReloginAsAnotherUserChangesTheStatusBar()
+        {
+            MYSqlDBHelper.UserInstance.ExecuteNonQuery("INSERT INTO `Department` (`Department_ID`, `Department_Code`, `Department_Name`) VALUES (2, '002', '收银组')");
+            MYSqlDBHelper.UserInstance.ExecuteNonQuery("INSERT INTO `User` (`User_Code`, `User_Name`, `User_Pwd`, `User_DepartmentID`, `User_BeginSale`) VALUES ('u2', '张三', 'pw', 2, 1)");
+            WhenShown<LoginForm>(f =>
+            {
+                f.UserCodeText.Text = "u2";
+                f.PwdText.Text = "pw";
+                f.LoginBtn.PerformClick();
+            });
+            Field<BarButtonItem>("RelogoinBtn").PerformClick();
+            Assert.AreEqual("当前操作组：收银组", Field<BarStaticItem>("DepartmentStatusBar").Caption);
+            Assert.AreEqual("当前操作员：张三", Field<BarStaticItem>("SystemUserStatusText").Caption);
+            Assert.AreEqual("日始操作已经进行", Field<BarStaticItem>("BeginSaleStatusText").Caption);
+        }
+
+        [Test]
+        public void LicenceDialogRefusesAKey()
+        {
+            bool stayed = false;
+            WhenShown<UserLicenceForm>(f =>
+            {
+                f.LicenceKeyText.Text = "ABCD-1234-EFGH-5678";
+                f.RegisterBtn.PerformClick();
+                stayed = f.Visible && f.DialogResult != DialogResult.OK;
+                f.CancelBtn.PerformClick();
+            });
+            Field<BarButtonItem>("UserLicenceButtonItem").PerformClick();
+            Assert.IsTrue(stayed);
+            Assert.AreEqual("注册码无效，注册失败！", MessageBoxEx.LastText);
+            Assert.IsTrue(Field<LabelControl>("IsRegesterText").Visible);
+        }
+    }
+}
