@@ -37,7 +37,7 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
 
         #region 数据
         /// <summary>
-        /// Own connection whose dates are DateTime (zero dates as MinValue), so the grid can edit them.
+        /// Own connection whose dates are DateTime (zero dates as MinValue), shown in a format MySQL reads back.
         /// </summary>
         private MySqlConnection OpenConnection()
         {
@@ -56,19 +56,26 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
 
         private void LoadData()
         {
-            DataTable table = new DataTable(TableName);
+            DataTable typed = new DataTable(TableName);
             using (MySqlConnection conn = OpenConnection())
             {
                 MySqlCommand cmd = new MySqlCommand("SELECT * FROM `" + TableName + "`" + (FilterColumn == null ? "" : " WHERE `" + FilterColumn + "`=@filter"), conn);
                 cmd.Parameters.AddWithValue("@filter", FilterValue);
-                new MySqlDataAdapter(cmd).Fill(table);
+                new MySqlDataAdapter(cmd).Fill(typed);
             }
+            // untyped cells: what is typed goes to the table as it is, and the table refuses a wrong value
+            DataTable table = new DataTable(TableName);
+            foreach (DataColumn dc in typed.Columns)
+                table.Columns.Add(dc.ColumnName, typeof(object));
+            foreach (DataRow row in typed.Rows)
+                table.Rows.Add(row.ItemArray);
+            table.AcceptChanges();
             if (FilterColumn != null)
                 table.Columns[FilterColumn].DefaultValue = FilterValue;
             if (EditView.Columns.Count == 0)
             {
                 EditView.BeginUpdate();
-                foreach (DataColumn dc in table.Columns)
+                foreach (DataColumn dc in typed.Columns)
                 {
                     string caption = FieldCaption.Get(dc.ColumnName);
                     GridColumn col = new GridColumn();
@@ -76,6 +83,12 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
                     col.FieldName = dc.ColumnName;
                     col.Caption = caption ?? dc.ColumnName;
                     col.OptionsColumn.AllowEdit = dc.ColumnName != KeyColumn;
+                    if (dc.DataType == typeof(DateTime))
+                    {
+                        // 日期以 MySQL 能读的格式显示和编辑
+                        col.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                        col.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+                    }
                     EditView.Columns.Add(col);
                     // 未命名的自定义字段和过滤列不显示
                     col.Visible = caption != null && dc.ColumnName != FilterColumn;
@@ -110,10 +123,14 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
             }
             if (row.RowState == DataRowState.Added)
             {
+                string[] cols = new string[names.Count];
                 string[] ps = new string[names.Count];
                 for (int i = 0; i < ps.Length; i++)
+                {
+                    cols[i] = "`" + names[i] + "`";
                     ps[i] = "@p" + i;
-                MYSqlDBHelper.UserInstance.ExecuteNonQuery(tran, "INSERT INTO `" + TableName + "` (`" + string.Join("`, `", names) + "`) VALUES (" + string.Join(", ", ps) + ")",
+                }
+                MYSqlDBHelper.UserInstance.ExecuteNonQuery(tran, "INSERT INTO `" + TableName + "` (" + string.Join(", ", cols) + ") VALUES (" + string.Join(", ", ps) + ")",
                     values.ToArray());
             }
             else if (names.Count > 0)
@@ -137,16 +154,24 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
 
         private void DelBtn_Click(object sender, EventArgs e)
         {
-            if (EditView.GetFocusedDataRow() == null)
+            DataRow row = EditView.GetFocusedDataRow();
+            if (row == null)
                 return;
-            if (MessageBoxEx.Show("确定要删除当前记录吗?", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
-                EditView.DeleteSelectedRows();
+            if (MessageBoxEx.Show("确定要删除当前记录吗?", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+                return;
+            // Mono's CurrencyManager keeps its position past the end when the current last row goes: focus the row above first
+            int handle = EditView.FocusedRowHandle;
+            if (handle > 0 && handle == EditView.RowCount - 1)
+                EditView.FocusedRowHandle = handle - 1;
+            row.Delete();
         }
 
         private void SaveBtn_Click(object sender, EventArgs e)
         {
             EditView.CloseEditor();
-            EditView.UpdateCurrentRow();
+            // 结束行编辑
+            foreach (DataRowView view in EditTable.DefaultView)
+                view.EndEdit();
             DataTable changes = EditTable.GetChanges();
             if (changes == null)
                 return;

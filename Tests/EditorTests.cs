@@ -1,0 +1,152 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CoreLib.BusinessLayer.BaseManager.AccountManager;
+using CoreLib.BusinessLayer.BaseManager.ConfigManager;
+using CoreLib.BusinessLayer.BusinessForm.MainFram;
+using CoreLib.DataApiLayer.CommonClass;
+using DevComponents.DotNetBar;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using NUnit.Framework;
+
+namespace Tests
+{
+    [TestFixture]
+    public class EditorTests
+    {
+        static MYSqlDBHelper Db { get { return MYSqlDBHelper.UserInstance; } }
+
+        static TableEditForm Open(string table)
+        {
+            TableEditForm f = new TableEditForm(table);
+            f.Show();
+            return f;
+        }
+
+        static void Click(Form f, string button) { ((Button)f.Controls.Find(button, true)[0]).PerformClick(); }
+
+        static GridControl Grid(Form f) { return (GridControl)f.Controls.Find("EditGrid", true)[0]; }
+
+        static GridView View(Form f) { return (GridView)Grid(f).MainView; }
+
+        [SetUp]
+        public void SetUp() { TestDb.Reset(); }
+
+        [TearDown]
+        public void TearDown() { MessageBoxEx.AutoAnswer = null; }
+
+        [Test]
+        public void EditAndNewRowAreSavedAndShownAgainOnRefresh()
+        {
+            Db.ExecuteNonQuery("INSERT INTO `Stock` (`Stock_Code`, `Stock_Name`) VALUES ('001', '可乐')");
+            using (TableEditForm f = Open("Stock"))
+            {
+                View(f).SetFocusedRowCellValue("Stock_Name", "雪碧");
+                Click(f, "AddBtn");
+                View(f).SetFocusedRowCellValue("Stock_Code", "002");
+                View(f).SetFocusedRowCellValue("Stock_SalePrice", 3.5m);
+                Click(f, "SaveBtn");
+                Assert.AreEqual("雪碧", Db.ExecuteScalar("SELECT `Stock_Name` FROM `Stock` WHERE `Stock_Code`='001'"));
+                // a new row leaves the cells it does not set to the table's defaults
+                Assert.AreEqual(1, Db.ExecuteScalar("SELECT `Stock_IsCalculStock` FROM `Stock` WHERE `Stock_Code`='002' AND `Stock_SalePrice`=3.5"));
+
+                Db.ExecuteNonQuery("UPDATE `Stock` SET `Stock_Name`='芬达' WHERE `Stock_Code`='002'");
+                Click(f, "RefreshBtn");
+                Assert.AreEqual(2, View(f).RowCount);
+                Assert.AreEqual("芬达", View(f).GetRowCellValue(1, "Stock_Name"));
+            }
+        }
+
+        [Test]
+        public void DeletionAfterConfirmation()
+        {
+            Db.ExecuteNonQuery("INSERT INTO `Department` (`Department_Code`, `Department_Name`) VALUES ('002', '收银组')");
+            using (TableEditForm f = Open("Department"))
+            {
+                View(f).FocusedRowHandle = 1;
+                MessageBoxEx.AutoAnswer = t => DialogResult.Cancel;
+                Click(f, "DelBtn");
+                Assert.AreEqual(2, View(f).RowCount);
+                MessageBoxEx.AutoAnswer = t => DialogResult.OK;
+                Click(f, "DelBtn");
+                Click(f, "SaveBtn");
+                Assert.AreEqual("系统管理组", Db.ExecuteScalar("SELECT GROUP_CONCAT(`Department_Name`) FROM `Department`"));
+            }
+        }
+
+        [Test]
+        public void RefusedValueLeavesTheTableAsItWas()
+        {
+            MessageBoxEx.AutoAnswer = t => DialogResult.OK;
+            using (TableEditForm f = Open("User"))
+            {
+                View(f).SetFocusedRowCellValue("User_Name", "改名");
+                Click(f, "AddBtn");
+                View(f).SetFocusedRowCellValue("User_Code", "u2");
+                View(f).SetFocusedRowCellValue("User_MaxArrears", "abc");
+                Click(f, "SaveBtn");
+                StringAssert.StartsWith("保存失败", MessageBoxEx.LastText);
+                Assert.AreEqual("系统管理员", Db.ExecuteScalar("SELECT GROUP_CONCAT(`User_Name`) FROM `User`"));
+                Assert.AreEqual(2, View(f).RowCount);
+            }
+        }
+
+        [Test]
+        public void FilteredEditorShowsItsRowsAndGivesNewOnesTheValue()
+        {
+            Db.ExecuteNonQuery("INSERT INTO `Quotation` (`Quotation_Type`, `Quotation_Price`) VALUES (1, 5), (2, 6)");
+            using (TableEditForm f = new TableEditForm("Quotation", "Quotation_Type", 2))
+            {
+                f.Show();
+                Assert.AreEqual(1, View(f).RowCount);
+                Click(f, "AddBtn");
+                Click(f, "SaveBtn");
+                Assert.AreEqual(2, Db.ExecuteScalar("SELECT COUNT(*) FROM `Quotation` WHERE `Quotation_Type`=2"));
+            }
+        }
+
+        [Test]
+        public void UserDefinedCaptionReachesTheHeaderAndUnnamedIsHidden()
+        {
+            Db.ExecuteNonQuery("UPDATE `UserDefainedField` SET `UserDefainedField_Name`='颜色' WHERE `UserDefainedField_Field`='Stock_FixFiled1'");
+            using (TableEditForm f = Open("Stock"))
+            {
+                string[] headers = Grid(f).Controls.OfType<DataGridView>().Single().Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
+                CollectionAssert.Contains(headers, "颜色");
+                CollectionAssert.Contains(headers, "商品名称");
+                Assert.IsFalse(headers.Any(h => h.Contains("Stock_FixFiled") || h.Contains("自定义字段")));
+            }
+        }
+
+        [Test]
+        public void DeniedItemIsDisabledAndAnAllowedOneOpensItsEditor()
+        {
+            Db.ExecuteNonQuery("INSERT INTO `Profile` (`Profile_DepartmentID`, `Profile_ItemName`, `Profile_Allowed`) VALUES (1, 'StockbarButtonItem', 0), (2, 'UserbarButtonItem', 0)");
+            Assert.IsTrue(LoginForm.Login("admin", "admin"));
+            using (SASMainform main = new SASMainform())
+            {
+                main.Show();
+                Func<string, BarItem> item = n => (BarItem)typeof(SASMainform).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                Assert.IsFalse(item("StockbarButtonItem").Enabled);
+                Assert.IsTrue(item("UserbarButtonItem").Enabled);
+
+                string opened = null;
+                Timer t = new Timer { Interval = 50 };
+                t.Tick += (s, e) =>
+                {
+                    TableEditForm f = Application.OpenForms.OfType<TableEditForm>().FirstOrDefault(x => x.Visible);
+                    if (f == null) return;
+                    t.Stop();
+                    opened = f.Text;
+                    Click(f, "CloseBtn");
+                };
+                t.Start();
+                item("UserbarButtonItem").PerformClick();
+                StringAssert.EndsWith("User", opened);
+            }
+        }
+    }
+}
