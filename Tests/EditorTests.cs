@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -121,8 +122,26 @@ namespace Tests
             }
         }
 
+        /// <summary>Runs act (a main-window click) and closes each editor it opens; returns their titles.</summary>
+        static string OpenedEditors(Action act)
+        {
+            List<string> titles = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                TableEditForm f = Application.OpenForms.OfType<TableEditForm>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                titles.Add(f.Text.Substring(f.Text.LastIndexOf(' ') + 1));
+                Click(f, "CloseBtn");
+            };
+            t.Start();
+            act();
+            t.Stop();
+            return string.Join(",", titles);
+        }
+
         [Test]
-        public void DeniedItemIsDisabledAndAnAllowedOneOpensItsEditor()
+        public void DeniedItemIsDisabledAndTheWizardOpensItsEditorsInTurn()
         {
             Db.ExecuteNonQuery("INSERT INTO `Profile` (`Profile_DepartmentID`, `Profile_ItemName`, `Profile_Allowed`) VALUES (1, 'StockbarButtonItem', 0), (2, 'UserbarButtonItem', 0)");
             Assert.IsTrue(LoginForm.Login("admin", "admin"));
@@ -132,20 +151,7 @@ namespace Tests
                 Func<string, BarItem> item = n => (BarItem)typeof(SASMainform).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
                 Assert.IsFalse(item("StockbarButtonItem").Enabled);
                 Assert.IsTrue(item("UserbarButtonItem").Enabled);
-
-                string opened = null;
-                Timer t = new Timer { Interval = 50 };
-                t.Tick += (s, e) =>
-                {
-                    TableEditForm f = Application.OpenForms.OfType<TableEditForm>().FirstOrDefault(x => x.Visible);
-                    if (f == null) return;
-                    t.Stop();
-                    opened = f.Text;
-                    Click(f, "CloseBtn");
-                };
-                t.Start();
-                item("UserbarButtonItem").PerformClick();
-                StringAssert.EndsWith("User", opened);
+                Assert.AreEqual("Shops,StoreHouse,Payment,StockClass,Stock", OpenedEditors(() => item("GuidButtonItem").PerformClick()));
             }
         }
     }

@@ -15,8 +15,8 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
         #region 通用编辑
         private void Edit(string table, string filterColumn = null, object filterValue = null)
         {
-            TableEditForm form = filterColumn == null ? new TableEditForm(table) : new TableEditForm(table, filterColumn, filterValue);
-            form.ShowDialog(this);
+            using (TableEditForm form = filterColumn == null ? new TableEditForm(table) : new TableEditForm(table, filterColumn, filterValue))
+                form.ShowDialog(this);
         }
 
         /// <summary>
