@@ -288,7 +288,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>The panel a PopupContainerEdit drops down.</summary>
-    public partial class PopupContainerControl : Panel { }
+    public partial class PopupContainerControl : Panel
+    {
+        public PopupContainerControl() { Visible = false; }
+    }
 
     /// <summary>A text box with a drop-down button that opens Properties.PopupControl; ClosePopup() accepts:
     /// it raises QueryResultValue and takes e.Value as the EditValue.</summary>
@@ -298,7 +301,12 @@ namespace DevExpress.XtraEditors
 
         public PopupContainerEdit()
         {
-            var b = new Button { Text = "▼", Dock = DockStyle.Right, Width = 18, Cursor = Cursors.Default, TabStop = false };
+            var b = new Button { Dock = DockStyle.Right, Width = 18, Cursor = Cursors.Default, TabStop = false };
+            b.Paint += (s, e) =>
+            {
+                int x = b.Width / 2, y = b.Height / 2;
+                e.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(x - 4, y - 2), new Point(x + 4, y - 2), new Point(x, y + 2) });
+            };
             b.Click += (s, e) => ShowPopup();
             Controls.Add(b);
             Properties.Changed += (s, e) => Apply(Properties);
@@ -311,6 +319,7 @@ namespace DevExpress.XtraEditors
         {
             var pc = Properties.PopupControl;
             if (pc == null) return;
+            pc.Visible = true;
             var host = new ToolStripControlHost(pc) { AutoSize = false, Size = pc.Size, Margin = Padding.Empty, Padding = Padding.Empty };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty };
             dropDown.Items.Add(host);
@@ -371,6 +380,17 @@ namespace DevExpress.XtraEditors
         public new ImageCollection ImageList { get { return images; } set { images = value; ShowImage(); } }
         public new int ImageIndex { get { return imageIndex; } set { imageIndex = value; ShowImage(); } }
 
+        /// <summary>Mono hides a caption that does not fit the button's height; draw it then.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var size = TextRenderer.MeasureText(Text, Font);
+            if (ClientSize.Height >= size.Height + 8 || string.IsNullOrEmpty(Text)) return;
+            var r = ClientRectangle;
+            if (Image != null) { r.X += Image.Width + 4; r.Width -= Image.Width + 4; }
+            TextRenderer.DrawText(e.Graphics, Text, Font, r, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoClipping);
+        }
+
         void ShowImage()
         {
             var img = images == null ? null : images.Images.At(imageIndex);
@@ -390,7 +410,7 @@ namespace DevExpress.XtraEditors
 
     public partial class LabelControl : Label
     {
-        public LabelControl() { Appearance = new AppearanceObject(this); }
+        public LabelControl() { Appearance = new AppearanceObject(this); AutoSize = true; }
         public AppearanceObject Appearance { get; }
         public Color LineColor { get; set; }
         public object StyleController { get; set; }

@@ -235,6 +235,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public event CellValueChangedEventHandler CellValueChanged;
+        /// <summary>A double click on a row (the row is focused first).</summary>
+        public event EventHandler DoubleClick;
 
         DataView Data { get { return GridControl?.ResolveData() ?? own?.DefaultView; } }
 
@@ -349,6 +351,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.CellPainting += OnCellPainting;
             g.CellBeginEdit += (s, e) => { var c = g.Columns[e.ColumnIndex].Tag as GridColumn; e.Cancel = !OptionsBehavior.Editable || (c != null && !c.OptionsColumn.AllowEdit); };
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) { var c = g.Columns[e.ColumnIndex].Tag as GridColumn; CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, c == null ? null : GetRowCellValue(e.RowIndex, c))); } };
+            g.CellDoubleClick += (s, e) => { if (e.RowIndex < 0 || gc.MainView != this) return; Focus(e.RowIndex, false); DoubleClick?.Invoke(this, EventArgs.Empty); };
             gc.Footer.Paint += OnFooterPaint;
             Bind();
         }

@@ -118,6 +118,7 @@ namespace DevExpress.XtraLayout
                 bool vis = shown && item.Shown;
                 int textW = item.TextVisible ? item.TextSize.Width + ci.TextToControlDistance : 0;
                 var r = new Rectangle(loc.X + 2 + textW, loc.Y + 2, item.Size.Width - 4 - textW, item.Size.Height - 4);
+                ci.Control.AutoSize = false;   // the item sizes its control
                 ci.Control.Bounds = Map(r, sx, sy);
                 ci.Control.Visible = vis;
                 if (!item.TextVisible) { if (decorations.ContainsKey(item)) decorations[item].Visible = false; continue; }

@@ -113,7 +113,8 @@ namespace DevExpress.XtraBars.Ribbon
 
     public partial class RibbonControl : Control, ISupportInitialize
     {
-        readonly FlowLayoutPanel header = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30, WrapContents = false };
+        readonly FlowLayoutPanel header = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 26, WrapContents = false };
+        readonly FlowLayoutPanel tabs = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 26, WrapContents = false };
         readonly FlowLayoutPanel body = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
         readonly ItemViews views;
         RibbonPage selected;
@@ -125,6 +126,7 @@ namespace DevExpress.XtraBars.Ribbon
             Dock = DockStyle.Top;
             Height = 147;
             Controls.Add(body);
+            Controls.Add(tabs);
             Controls.Add(header);
         }
 
@@ -153,15 +155,22 @@ namespace DevExpress.XtraBars.Ribbon
             if (!initializing) Render();
         }
 
+        // drawn again once shown, after the form's font scaling changed the first drawing
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (!initializing) Render();
+        }
+
         void Render()
         {
             rendered = true;
             SuspendLayout();
-            foreach (var p in new[] { header, body })
+            foreach (var p in new[] { header, tabs, body })
                 while (p.Controls.Count > 0) p.Controls[0].Dispose();
             views.Clear();
 
-            var app = new Button { Name = "ApplicationButton", Size = new Size(44, 26), Text = ApplicationIcon == null ? "≡" : "" };
+            var app = new Button { Name = "ApplicationButton", Size = new Size(44, 24), Text = ApplicationIcon == null ? "≡" : "" };
             if (ApplicationIcon != null) app.Image = new Bitmap(ApplicationIcon, 22, 22);
             app.Click += (s, e) => (ApplicationButtonDropDownControl as PopupMenu)?.ShowPopup(app.PointToScreen(new Point(0, app.Height)));
             header.Controls.Add(app);
@@ -169,17 +178,18 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (var page in Pages)
             {
                 var p = page;
-                var tab = new Button { Text = p.Text, AutoSize = true, Height = 26, FlatStyle = FlatStyle.Flat };
-                if (p == SelectedPage) tab.Font = new Font(Font, FontStyle.Bold);
+                var tab = new Button { Text = p.Text, Height = 24, FlatStyle = FlatStyle.Flat };
+                if (p == SelectedPage) tab.BackColor = SystemColors.Window;
+                tab.Width = TextRenderer.MeasureText(p.Text ?? "", Font).Width + 20;
                 tab.Click += (s, e) => SelectedPage = p;
-                header.Controls.Add(tab);
+                tabs.Controls.Add(tab);
             }
             var sel = SelectedPage;
             if (sel != null)
                 foreach (var g in sel.Groups)
                 {
                     if (!g.Visible) continue;
-                    var box = new Panel { BorderStyle = BorderStyle.FixedSingle, Height = Math.Max(60, Height - header.Height - 10), Margin = new Padding(2) };
+                    var box = new Panel { BorderStyle = BorderStyle.FixedSingle, Height = 88, Margin = new Padding(2, 1, 2, 0) };
                     int x = 2;
                     foreach (var l in g.ItemLinks)
                     {
@@ -207,8 +217,8 @@ namespace DevExpress.XtraBars.Ribbon
                 var img = large && item.LargeImageIndex >= 0 ? ItemViews.ImageOf(LargeImages, item.LargeImageIndex) : ItemViews.ImageOf(Images, item.ImageIndex);
                 var b = new Button { Text = item.Caption, Image = img, FlatStyle = FlatStyle.Flat };
                 int w = TextRenderer.MeasureText(item.Caption, Font).Width + 12;
-                if (large) { b.TextImageRelation = TextImageRelation.ImageAboveText; b.Size = new Size(Math.Max(60, w), 72); }
-                else { b.TextImageRelation = TextImageRelation.ImageBeforeText; b.Size = new Size(w + (img == null ? 0 : 20), 26); if (img != null) b.Image = new Bitmap(img, 16, 16); }
+                if (large) { b.TextImageRelation = TextImageRelation.ImageAboveText; b.Size = new Size(Math.Max(60, w), 66); }
+                else { b.TextImageRelation = TextImageRelation.ImageBeforeText; b.Size = new Size(w + (img == null ? 0 : 20), 24); if (img != null) b.Image = new Bitmap(img, 16, 16); }
                 b.Click += (s, e) => ItemViews.Click(item, b);
                 c = b;
             }

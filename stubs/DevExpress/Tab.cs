@@ -1,4 +1,5 @@
 // Stand-in for the DevExpress suite (no registry serves it): DevExpress.XtraTab, a WinForms TabControl.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -20,11 +21,12 @@ namespace DevExpress.XtraTab
     {
         ImageCollection images;
         TabHeaderLocation headerLocation;
+        int pageWidth;
         DefaultBoolean showTabHeader = DefaultBoolean.Default;
 
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public TabOrientation HeaderOrientation { get; set; }
-        public int TabPageWidth { get; set; }
+        public int TabPageWidth { get { return pageWidth; } set { pageWidth = value; if (SizeMode == TabSizeMode.Fixed && value > 0) ItemSize = new Size(ItemSize.Width, value); } }
 
         public TabHeaderLocation HeaderLocation
         {
@@ -35,7 +37,25 @@ namespace DevExpress.XtraTab
                 Alignment = value == TabHeaderLocation.Left ? TabAlignment.Left : value == TabHeaderLocation.Right ? TabAlignment.Right
                     : value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : TabAlignment.Top;
                 Multiline = Alignment == TabAlignment.Left || Alignment == TabAlignment.Right;
+                if (!Multiline) return;
+                // side headers: fixed size, captions drawn horizontally
+                DrawMode = TabDrawMode.OwnerDrawFixed;
+                SizeMode = TabSizeMode.Fixed;
+                ItemSize = new Size(36, TabPageWidth > 0 ? TabPageWidth : 120);
             }
+        }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            base.OnDrawItem(e);
+            if (e.Index < 0 || e.Index >= TabPages.Count) return;
+            var page = TabPages[e.Index];
+            var font = AppearancePage.Header.Font ?? Font;
+            if (e.Index == SelectedIndex) e.Graphics.FillRectangle(SystemBrushes.Window, e.Bounds);
+            var img = ImageList != null && page.ImageIndex >= 0 && page.ImageIndex < ImageList.Images.Count ? ImageList.Images[page.ImageIndex] : null;
+            var r = e.Bounds;
+            if (img != null) { e.Graphics.DrawImage(img, r.X + 2, r.Y + (r.Height - Math.Min(img.Height, r.Height)) / 2, Math.Min(img.Width, r.Height), Math.Min(img.Height, r.Height)); r.X += r.Height; r.Width -= r.Height; }
+            TextRenderer.DrawText(e.Graphics, page.Text, font, r, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
 
         /// <summary>False hides the page headers (the pages stay).</summary>
