@@ -242,6 +242,7 @@ namespace DevExpress.XtraEditors
     public partial class LookUpEdit : ComboBox
     {
         object value;
+        bool quiet;
 
         public LookUpEdit()
         {
@@ -257,33 +258,50 @@ namespace DevExpress.XtraEditors
         {
             Enabled = !Properties.ReadOnly;
             if (DataSource == Properties.DataSource && DisplayMember == Properties.DisplayMember && ValueMember == Properties.ValueMember) return;
-            var keep = value;
-            DataSource = null;
-            DisplayMember = Properties.DisplayMember;
-            ValueMember = Properties.ValueMember;
-            DataSource = Properties.DataSource;
-            EditValue = keep;
+            quiet = true;
+            try
+            {
+                DataSource = null;
+                DisplayMember = Properties.DisplayMember;
+                ValueMember = Properties.ValueMember;
+                DataSource = Properties.DataSource;
+            }
+            finally { quiet = false; }
+            ShowValue();
+        }
+
+        /// <summary>Selects the item of EditValue (binding selects the first item by itself).</summary>
+        void ShowValue()
+        {
+            if (DataSource == null) return;
+            quiet = true;
+            try
+            {
+                if (value == null || value is DBNull) SelectedIndex = -1;
+                else try { SelectedValue = value; } catch (Exception) { SelectedIndex = -1; }
+            }
+            finally { quiet = false; }
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            quiet = true;
+            try { base.OnBindingContextChanged(e); } finally { quiet = false; }
+            ShowValue();
         }
 
         public object EditValue
         {
             get { return value; }
-            set
-            {
-                this.value = value;
-                if (DataSource != null)
-                {
-                    if (value == null || value is DBNull) SelectedIndex = -1;
-                    else try { SelectedValue = value; } catch (Exception) { SelectedIndex = -1; }
-                }
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
-            }
+            set { this.value = value; ShowValue(); EditValueChanged?.Invoke(this, EventArgs.Empty); }
         }
 
         protected override void OnSelectedValueChanged(EventArgs e)
         {
             base.OnSelectedValueChanged(e);
-            if (SelectedIndex >= 0 && SelectedValue != null && !Equals(SelectedValue, value)) { value = SelectedValue; EditValueChanged?.Invoke(this, EventArgs.Empty); }
+            if (quiet || SelectedIndex < 0 || SelectedValue == null || Equals(SelectedValue, value)) return;
+            value = SelectedValue;
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 

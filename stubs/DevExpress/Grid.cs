@@ -347,7 +347,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             // only the user's moves (the grid has the focus) move the focused row; data changes do not
             g.CurrentCellChanged += (s, e) => { if (!syncing && g.ContainsFocus && g.CurrentCell != null && gc.MainView == this) { syncing = true; try { Focus(g.CurrentCell.RowIndex, false); } finally { syncing = false; } } };
             g.CellFormatting += OnCellFormatting;
-            g.CellParsing += OnCellParsing;
+            // the editor starts from the raw value, not the display text ("c2" → "¤2.00" would not parse back)
+            g.EditingControlShowing += (s, e) =>
+            {
+                var c = g.CurrentCell;
+                if (c != null && e.Control is TextBox && (g.Columns[c.ColumnIndex].Tag as GridColumn)?.DisplayFormat.FormatString.Length > 0)
+                    e.Control.Text = Convert.ToString(GetRowCellValue(c.RowIndex, (GridColumn)g.Columns[c.ColumnIndex].Tag));
+            };
             g.CellPainting += OnCellPainting;
             g.CellBeginEdit += (s, e) => { var c = g.Columns[e.ColumnIndex].Tag as GridColumn; e.Cancel = !OptionsBehavior.Editable || (c != null && !c.OptionsColumn.AllowEdit); };
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) { var c = g.Columns[e.ColumnIndex].Tag as GridColumn; CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, c == null ? null : GetRowCellValue(e.RowIndex, c))); } };
@@ -436,18 +442,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (!f.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = f.Appearance.BackColor;
                 if (!f.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = f.Appearance.ForeColor;
             }
-        }
-
-        void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
-        {
-            var c = ((DataGridView)sender).Columns[e.ColumnIndex].Tag as GridColumn;
-            if (c == null || string.IsNullOrEmpty(c.DisplayFormat.FormatString) || c.DisplayFormat.FormatType == FormatType.DateTime || e.Value == null) return;
-            var digits = new string(e.Value.ToString().Where(ch => char.IsDigit(ch) || ch == '.' || ch == '-').ToArray());
-            decimal d;
-            if (!decimal.TryParse(digits, NumberStyles.Number, CultureInfo.InvariantCulture, out d)) return;
-            var t = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
-            e.Value = t == typeof(object) || t == typeof(string) ? (object)d : Convert.ChangeType(d, t, CultureInfo.InvariantCulture);
-            e.ParsingApplied = true;
         }
 
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)

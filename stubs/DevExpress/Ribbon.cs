@@ -181,7 +181,7 @@ namespace DevExpress.XtraBars.Ribbon
                 var tab = new Button { Text = p.Text, Height = 24, FlatStyle = FlatStyle.Flat };
                 if (p == SelectedPage) tab.BackColor = SystemColors.Window;
                 tab.Width = TextRenderer.MeasureText(p.Text ?? "", Font).Width + 20;
-                tab.Click += (s, e) => SelectedPage = p;
+                tab.Click += (s, e) => { if (IsHandleCreated) BeginInvoke((Action)(() => SelectedPage = p)); else SelectedPage = p; };
                 tabs.Controls.Add(tab);
             }
             var sel = SelectedPage;
