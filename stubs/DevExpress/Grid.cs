@@ -578,7 +578,6 @@ namespace DevExpress.XtraGrid.Columns
 
         /// <summary>The column bound to the field (null if none).</summary>
         public GridColumn this[string fieldName] { get { return this.FirstOrDefault(c => c.FieldName == fieldName); } }
-        public GridColumn ColumnByFieldName(string fieldName) { return this[fieldName]; }
 
         protected override void InsertItem(int index, GridColumn item) { base.InsertItem(index, item); item.View = view; view.LayoutChanged(); }
         protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view.LayoutChanged(); }

@@ -54,23 +54,16 @@ namespace DevExpress.Utils
         public LinearGradientMode GradientMode { get; set; }
     }
 
-    /// <summary>Images of an ImageCollection, with optional keys.</summary>
+    /// <summary>Images of an ImageCollection.</summary>
     public partial class Images : Collection<Image>
     {
         readonly ImageCollection owner;
-        readonly Dictionary<int, string> keys = new Dictionary<int, string>();
         internal Images(ImageCollection owner) { this.owner = owner; }
 
-        /// <summary>Names image <paramref name="index"/>; pads with blank images when the stream gave fewer.</summary>
+        /// <summary>Names image <paramref name="index"/> (names are not kept); pads with blank images when the stream gave fewer.</summary>
         public void SetKeyName(int index, string name)
         {
             while (Count <= index) Add(new Bitmap(Math.Max(1, owner.ImageSize.Width), Math.Max(1, owner.ImageSize.Height)));
-            keys[index] = name;
-        }
-
-        public Image this[string key]
-        {
-            get { foreach (var k in keys) if (k.Value == key && k.Key < Count) return this[k.Key]; return null; }
         }
 
         internal Image At(int index) { return index >= 0 && index < Count ? this[index] : null; }
