@@ -235,6 +235,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public event CellValueChangedEventHandler CellValueChanged;
+        /// <summary>A double click on a row (the row is focused first).</summary>
+        public event EventHandler DoubleClick;
 
         DataView Data { get { return GridControl?.ResolveData() ?? own?.DefaultView; } }
 
@@ -345,10 +347,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             // only the user's moves (the grid has the focus) move the focused row; data changes do not
             g.CurrentCellChanged += (s, e) => { if (!syncing && g.ContainsFocus && g.CurrentCell != null && gc.MainView == this) { syncing = true; try { Focus(g.CurrentCell.RowIndex, false); } finally { syncing = false; } } };
             g.CellFormatting += OnCellFormatting;
-            g.CellParsing += OnCellParsing;
+            // the editor starts from the raw value, not the display text ("c2" → "¤2.00" would not parse back)
+            g.EditingControlShowing += (s, e) =>
+            {
+                var c = g.CurrentCell;
+                if (c != null && e.Control is TextBox && (g.Columns[c.ColumnIndex].Tag as GridColumn)?.DisplayFormat.FormatString.Length > 0)
+                    e.Control.Text = Convert.ToString(GetRowCellValue(c.RowIndex, (GridColumn)g.Columns[c.ColumnIndex].Tag));
+            };
             g.CellPainting += OnCellPainting;
             g.CellBeginEdit += (s, e) => { var c = g.Columns[e.ColumnIndex].Tag as GridColumn; e.Cancel = !OptionsBehavior.Editable || (c != null && !c.OptionsColumn.AllowEdit); };
             g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) { var c = g.Columns[e.ColumnIndex].Tag as GridColumn; CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, c == null ? null : GetRowCellValue(e.RowIndex, c))); } };
+            g.CellDoubleClick += (s, e) => { if (e.RowIndex < 0 || gc.MainView != this) return; Focus(e.RowIndex, false); DoubleClick?.Invoke(this, EventArgs.Empty); };
             gc.Footer.Paint += OnFooterPaint;
             Bind();
         }
@@ -433,18 +442,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (!f.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = f.Appearance.BackColor;
                 if (!f.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = f.Appearance.ForeColor;
             }
-        }
-
-        void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
-        {
-            var c = ((DataGridView)sender).Columns[e.ColumnIndex].Tag as GridColumn;
-            if (c == null || string.IsNullOrEmpty(c.DisplayFormat.FormatString) || c.DisplayFormat.FormatType == FormatType.DateTime || e.Value == null) return;
-            var digits = new string(e.Value.ToString().Where(ch => char.IsDigit(ch) || ch == '.' || ch == '-').ToArray());
-            decimal d;
-            if (!decimal.TryParse(digits, NumberStyles.Number, CultureInfo.InvariantCulture, out d)) return;
-            var t = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
-            e.Value = t == typeof(object) || t == typeof(string) ? (object)d : Convert.ChangeType(d, t, CultureInfo.InvariantCulture);
-            e.ParsingApplied = true;
         }
 
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -581,7 +578,6 @@ namespace DevExpress.XtraGrid.Columns
 
         /// <summary>The column bound to the field (null if none).</summary>
         public GridColumn this[string fieldName] { get { return this.FirstOrDefault(c => c.FieldName == fieldName); } }
-        public GridColumn ColumnByFieldName(string fieldName) { return this[fieldName]; }
 
         protected override void InsertItem(int index, GridColumn item) { base.InsertItem(index, item); item.View = view; view.LayoutChanged(); }
         protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view.LayoutChanged(); }
