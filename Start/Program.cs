@@ -28,7 +28,7 @@ namespace Start
 
         public static Form MainForm(string edition)
         {
-            return new Form(); // TEMP: the main windows come into the build with their issues
+            return new SASMainform();
         }
     }
 }
