@@ -20,7 +20,8 @@ namespace Start
             splash.Show();
             Application.DoEvents();
             LoginForm login = new LoginForm();
-            splash.Close();
+            splash.Dispose();
+            Application.DoEvents();
             if (login.ShowDialog() != DialogResult.OK)
                 return;
             Application.Run(MainForm(SystemModel.Current.Edition));
