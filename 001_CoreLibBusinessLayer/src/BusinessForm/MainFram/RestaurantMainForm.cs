@@ -377,5 +377,152 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             return index;
         }
         #endregion
+
+        #region 窗体与按钮
+        public SystemModel SystemModel { get; set; }
+
+        public RestaurantMainForm()
+        {
+            InitializeComponent();
+            SystemModel = CoreLib.DataApiLayer.DataModel.SystemModel.Current;
+        }
+
+        private void RestaurantMainForm_Load(object sender, EventArgs e)
+        {
+            stockGrid.DataSource = ClassFactory.FinanceListHelper.QueryListByIdArray("Restaurant_SelectStocks").Tables[0];
+            LoadSaleDetaille();
+        }
+
+        /// <summary>
+        /// 开台: 读台位和所在包厢, 载入其未结点单 (SaleCommand_Status 1) 的明细。
+        /// </summary>
+        internal void OpenTable(int tableID)
+        {
+            DataRow[] rows = ClassFactory.FinanceListHelper.QueryListByIdArray("Restaurant_SelectTables").Tables[0].Select("Table_ID=" + tableID);
+            if (rows.Length == 0)
+                return;
+            TableInfoModel info = new TableInfoModel();
+            info.TableID = tableID;
+            info.TableCode = rows[0]["Table_Code"].ToString();
+            if (rows[0]["Table_HallID"] != DBNull.Value)
+                info.HallID = Convert.ToInt32(rows[0]["Table_HallID"]);
+            if (rows[0]["Hall_Money"] != DBNull.Value)
+                info.HallMiniCostValue = Convert.ToDouble(rows[0]["Hall_Money"]);
+            DataTable command = ClassFactory.FinanceListHelper.QueryListByIdArray("Salecommand_SelectCommandIDForomHallAndTable", info.HallID, info.TableID).Tables[0];
+            if (command.Rows.Count > 0)
+                info.SaleCommandID = Convert.ToInt32(command.Rows[0]["SaleCommand_ID"]);
+            SystemModel.TableInfo = info;
+            TableCodeText.Text = info.TableCode;
+            LoadSaleDetaille();
+        }
+
+        private void LoadSaleDetaille()
+        {
+            saleGrid.DataSource = ClassFactory.MainFormDbLogicHelper.QueryListById("Restaurant_SelectSaleDetaille", DateTime.Now, DateTime.Now, SystemModel.TableInfo.SaleCommandID).Tables[0];
+            CheckRetourStr();
+        }
+
+        /// <summary>
+        /// 本单已送厨的最大打印次数 (没有时为 0)。
+        /// </summary>
+        private int KitchenPrintTimes()
+        {
+            DataTable dt = ClassFactory.MainFormDbLogicHelper.QueryListById("Mainform_SelectStockForKitchenPrintTimes", DateTime.Now, DateTime.Now, SystemModel.TableInfo.SaleCommandID).Tables[0];
+            if (dt.Rows.Count > 0 && dt.Rows[0]["times"].ToString() != "")
+                return int.Parse(dt.Rows[0]["times"].ToString());
+            return 0;
+        }
+
+        private void ChooseTableBtn_Click(object sender, EventArgs e)
+        {
+            CoreLib.BusinessLayer.BusinessManager.RestaurantManager.TableChooseForm f = new CoreLib.BusinessLayer.BusinessManager.RestaurantManager.TableChooseForm();
+            if (f.ShowDialog() == DialogResult.OK)
+                OpenTable(f.TableID);
+            f.Dispose();
+        }
+
+        private void AddStockBtn_Click(object sender, EventArgs e)
+        {
+            if (SystemModel.TableInfo.TableID <= 0)
+            {
+                MessageBoxEx.Show("请先选台！", "注意", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (stockView.FocusedRowHandle < 0)
+                return;
+            int stockID = int.Parse(stockView.GetFocusedRowCellValue(StockIDColumn).ToString());
+            double price = double.Parse(stockView.GetFocusedRowCellValue(StockSalePriceColumn).ToString());
+            // 未送厨的同一菜品 (状态 1, 打印 0 次) 加 1 份, 否则新增一行
+            int index = IsEditOrAddForSaleView(stockID, price, 1, 0);
+            if (index >= 0)
+            {
+                double qte = double.Parse(gridView1.GetRowCellValue(index, SaleCommandDetaille_Qte).ToString()) + 1;
+                double discout = double.Parse(gridView1.GetRowCellValue(index, SaleCommandDetaille_Discout).ToString());
+                gridView1.SetRowCellValue(index, SaleCommandDetaille_Qte, qte);
+                gridView1.SetRowCellValue(index, SaleCommandDetaille_Total, price * qte);
+                gridView1.SetRowCellValue(index, SaleCommandDetaille_TotalFinal, price * qte * (1 - discout));
+                gridView1.FocusedRowHandle = index;
+            }
+            else
+            {
+                gridView1.AddNewRow();
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Price, price);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Qte, 1);
+                gridView1.SetFocusedRowCellValue(Table_Code, SystemModel.TableInfo.TableCode);
+                gridView1.SetFocusedRowCellValue(Stock_NameColumn, stockView.GetFocusedRowCellValue(StockNameColumn));
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_StockIDColumn, stockID);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Discout, 0);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Total, price);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_TotalFinal, price);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_CommandDate, new MySql.Data.Types.MySqlDateTime(DateTime.Now));
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Oprator, SystemModel.CurrentUser_ID);
+                gridView1.SetFocusedRowCellValue(User_Name, SystemModel.CurrentUser_Name);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_TicketStatus, 0);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_StockStatus, 1);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_PrintTimes, 0);
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Note, "");
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_DeleteNote, "");
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_AssistantText, "");
+                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_AssistantFlag, 0);
+                gridView1.UpdateCurrentRow();
+            }
+            ClassFactory.MainFormDbLogicHelper.InsertMiniCostValue(SystemModel.TableInfo.HallMiniCostValue, this, SystemModel);
+        }
+
+        /// <summary>
+        /// 送厨: 未送的菜 (票状态不是 2) 标为已送, 打印次数为本单最大次数加 1, 打印厨房单, 再保存。
+        /// </summary>
+        private void SendKitchenBtn_Click(object sender, EventArgs e)
+        {
+            int times = KitchenPrintTimes();
+            System.Text.StringBuilder ticket = new System.Text.StringBuilder();
+            for (int i = 0; i < gridView1.RowCount; i++)
+            {
+                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_TicketStatus).ToString() == "2"
+                    || gridView1.GetRowCellValue(i, SaleCommandDetaille_StockIDColumn).ToString() == MainFormDbLogic.MiniCostStockID.ToString())
+                    continue;
+                gridView1.SetRowCellValue(i, SaleCommandDetaille_TicketStatus, 2);
+                gridView1.SetRowCellValue(i, SaleCommandDetaille_PrintTimes, times + 1);
+                ticket.AppendLine(gridView1.GetRowCellValue(i, Stock_NameColumn) + "  x" + gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte) + "  " + gridView1.GetRowCellValue(i, SaleCommandDetaille_DeleteNote));
+            }
+            if (ticket.Length == 0)
+                return;
+            PrintKitchenTicket("台号：" + SystemModel.TableInfo.TableCode + "  第" + (times + 1) + "次\r\n" + ticket);
+            saveTicket(gridView1);
+        }
+
+        private void DeleteStockBtn_Click(object sender, EventArgs e)
+        {
+            if (gridView1.RowCount == 0)
+                return;
+            DeleteStock();
+            ClassFactory.MainFormDbLogicHelper.InsertMiniCostValue(SystemModel.TableInfo.HallMiniCostValue, this, SystemModel);
+        }
+
+        private void SaveBtn_Click(object sender, EventArgs e)
+        {
+            saveTicket(gridView1);
+        }
+        #endregion
     }
 }
