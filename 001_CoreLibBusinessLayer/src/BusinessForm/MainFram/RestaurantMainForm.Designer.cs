@@ -40,6 +40,14 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             this.SendKitchenBtn = new DevExpress.XtraEditors.SimpleButton();
             this.DeleteStockBtn = new DevExpress.XtraEditors.SimpleButton();
             this.SaveBtn = new DevExpress.XtraEditors.SimpleButton();
+            this.kitchenGrid = new DevExpress.XtraGrid.GridControl();
+            this.kitchenView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.printingSystem = new DevExpress.XtraPrinting.PrintingSystem(this.components);
+            this.KitchenTicketLink = new DevExpress.XtraPrinting.PrintableComponentLink(this.components);
+            this.KitchenStockNameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.KitchenQteColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.KitchenNoteColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.KitchenDeleteNoteColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.Table_Code = new DevExpress.XtraGrid.Columns.GridColumn();
             this.Stock_NameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SaleCommandDetaille_Price = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -74,6 +82,9 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             ((System.ComponentModel.ISupportInitialize)(this.stockView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ButtonPanel)).BeginInit();
             this.ButtonPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.kitchenGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kitchenView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.printingSystem)).BeginInit();
             this.SuspendLayout();
             // 
             // TopPanel
@@ -423,6 +434,68 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             this.SaveBtn.Text = "保存";
             this.SaveBtn.Click += new System.EventHandler(this.SaveBtn_Click);
             // 
+            // kitchenGrid (厨房单, 不显示, 只用于打印)
+            // 
+            this.kitchenGrid.MainView = this.kitchenView;
+            this.kitchenGrid.Name = "kitchenGrid";
+            this.kitchenGrid.Visible = false;
+            this.kitchenGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.kitchenView});
+            // 
+            // kitchenView
+            // 
+            this.kitchenView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.KitchenStockNameColumn,
+            this.KitchenQteColumn,
+            this.KitchenNoteColumn,
+            this.KitchenDeleteNoteColumn});
+            this.kitchenView.GridControl = this.kitchenGrid;
+            this.kitchenView.Name = "kitchenView";
+            // 
+            // KitchenStockNameColumn
+            // 
+            this.KitchenStockNameColumn.Caption = "菜品";
+            this.KitchenStockNameColumn.FieldName = "Stock_Name";
+            this.KitchenStockNameColumn.Name = "KitchenStockNameColumn";
+            this.KitchenStockNameColumn.Visible = true;
+            this.KitchenStockNameColumn.VisibleIndex = 0;
+            // 
+            // KitchenQteColumn
+            // 
+            this.KitchenQteColumn.Caption = "数量";
+            this.KitchenQteColumn.FieldName = "SaleCommandDetaille_Qte";
+            this.KitchenQteColumn.Name = "KitchenQteColumn";
+            this.KitchenQteColumn.Visible = true;
+            this.KitchenQteColumn.VisibleIndex = 1;
+            // 
+            // KitchenNoteColumn
+            // 
+            this.KitchenNoteColumn.Caption = "备注";
+            this.KitchenNoteColumn.FieldName = "SaleCommandDetaille_Note";
+            this.KitchenNoteColumn.Name = "KitchenNoteColumn";
+            this.KitchenNoteColumn.Visible = true;
+            this.KitchenNoteColumn.VisibleIndex = 2;
+            // 
+            // KitchenDeleteNoteColumn
+            // 
+            this.KitchenDeleteNoteColumn.Caption = "退菜原因";
+            this.KitchenDeleteNoteColumn.FieldName = "SaleCommandDetaille_DeleteNote";
+            this.KitchenDeleteNoteColumn.Name = "KitchenDeleteNoteColumn";
+            this.KitchenDeleteNoteColumn.Visible = true;
+            this.KitchenDeleteNoteColumn.VisibleIndex = 3;
+            // 
+            // printingSystem
+            // 
+            this.printingSystem.Links.AddRange(new object[] {
+            this.KitchenTicketLink});
+            this.printingSystem.ShowMarginsWarning = false;
+            // 
+            // KitchenTicketLink
+            // 
+            this.KitchenTicketLink.Component = this.kitchenGrid;
+            this.KitchenTicketLink.PrintingSystem = this.printingSystem;
+            this.KitchenTicketLink.PrintingSystemBase = this.printingSystem;
+            // 
             // RestaurantMainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -448,6 +521,9 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             ((System.ComponentModel.ISupportInitialize)(this.stockView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ButtonPanel)).EndInit();
             this.ButtonPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.kitchenGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kitchenView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.printingSystem)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -493,6 +569,14 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
         private DevExpress.XtraGrid.Columns.GridColumn StockNameColumn;
         private DevExpress.XtraGrid.Columns.GridColumn StockSalePriceColumn;
         private DevExpress.XtraGrid.Columns.GridColumn StockIDColumn;
+        private DevExpress.XtraGrid.GridControl kitchenGrid;
+        private DevExpress.XtraGrid.Views.Grid.GridView kitchenView;
+        private DevExpress.XtraPrinting.PrintingSystem printingSystem;
+        internal DevExpress.XtraPrinting.PrintableComponentLink KitchenTicketLink;
+        private DevExpress.XtraGrid.Columns.GridColumn KitchenStockNameColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn KitchenQteColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn KitchenNoteColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn KitchenDeleteNoteColumn;
         /// <summary>
         /// Stock_NameColumn 的另一个名字 (代码两个名字都用)。
         /// </summary>

@@ -66,7 +66,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             // The refund goes ahead only when the dish still has a positive quantity across all
             // its rows in the grid, so earlier refund lines (negative quantities) count against
             // what remains.
-            if (ls > 0)//存在套餐余订的情况
+            if (ls > 0 && ls >= SystemModel.RefundStockQte)//存在套餐余订的情况
             {
                 // Looks for a row of the same dish with status 4, starting at the focused row;
                 // when one exists it gets its own matching refund line as well.
@@ -494,8 +494,10 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
         /// </summary>
         private void SendKitchenBtn_Click(object sender, EventArgs e)
         {
+            if (gridView1.RowCount == 0)
+                return;
             int times = KitchenPrintTimes();
-            System.Text.StringBuilder ticket = new System.Text.StringBuilder();
+            DataTable ticket = gridView1.GetDataRow(0).Table.Clone();
             for (int i = 0; i < gridView1.RowCount; i++)
             {
                 if (gridView1.GetRowCellValue(i, SaleCommandDetaille_TicketStatus).ToString() == "2"
@@ -503,11 +505,14 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
                     continue;
                 gridView1.SetRowCellValue(i, SaleCommandDetaille_TicketStatus, 2);
                 gridView1.SetRowCellValue(i, SaleCommandDetaille_PrintTimes, times + 1);
-                ticket.AppendLine(gridView1.GetRowCellValue(i, Stock_NameColumn) + "  x" + gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte) + "  " + gridView1.GetRowCellValue(i, SaleCommandDetaille_DeleteNote));
+                ticket.ImportRow(gridView1.GetDataRow(i));
             }
-            if (ticket.Length == 0)
+            if (ticket.Rows.Count == 0)
                 return;
-            PrintKitchenTicket("台号：" + SystemModel.TableInfo.TableCode + "  第" + (times + 1) + "次\r\n" + ticket);
+            kitchenGrid.DataSource = ticket;
+            KitchenTicketLink.PageHeaderFooter.Header.Content.Clear();
+            KitchenTicketLink.PageHeaderFooter.Header.Content.Add("厨房单  台号：" + SystemModel.TableInfo.TableCode + "  第" + (times + 1) + "次  " + DateTime.Now.ToString("yyyy-MM-dd HH:mm"));
+            KitchenTicketLink.Print();
             saveTicket(gridView1);
         }
 
