@@ -47,11 +47,7 @@ namespace CoreLib.BusinessLayer.BusinessManager.RestaurantManager
             DataTable dt = ClassFactory.FinanceListHelper.QueryListByIdArray("Restaurant_SelectTables").Tables[0];
             foreach (DataRow r in dt.Rows)
             {
-                string hall = r["Hall_Name"].ToString();
-                ListViewGroup group = TableListView.Groups[hall];
-                if (group == null)
-                    group = TableListView.Groups.Add(hall, hall);
-                ListViewItem item = new ListViewItem(r["Table_Code"].ToString(), Convert.ToInt32(r["busy"]) > 0 ? 1 : 0, group);
+                ListViewItem item = new ListViewItem(r["Hall_Name"] + " " + r["Table_Code"], Convert.ToInt32(r["busy"]) > 0 ? 1 : 0);
                 item.Tag = r;
                 TableListView.Items.Add(item);
             }
