@@ -29,6 +29,8 @@ namespace Start
 
         public static Form MainForm(string edition)
         {
+            if (edition == "Restaurant")
+                return new RestaurantMainForm();
             return new SASMainform();
         }
     }
