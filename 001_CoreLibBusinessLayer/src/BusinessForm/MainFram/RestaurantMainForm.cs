@@ -63,9 +63,9 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
                     }
 
             }
-            // The refund goes ahead only when the dish still has a positive quantity across all
-            // its rows in the grid, so earlier refund lines (negative quantities) count against
-            // what remains.
+            // The refund goes ahead only when the dish still has at least the refunded quantity
+            // across all its rows in the grid, so earlier refund lines (negative quantities) count
+            // against what remains.
             if (ls > 0 && ls >= SystemModel.RefundStockQte)//存在套餐余订的情况
             {
                 // Looks for a row of the same dish with status 4, starting at the focused row;
