@@ -2,12 +2,17 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using CoreLib.BusinessLayer.BaseManager.AccountManager;
 using CoreLib.BusinessLayer.BaseManager.ConfigManager;
+using CoreLib.BusinessLayer.BusinessForm.MainFram;
 using CoreLib.BusinessLayer.BusinessForm.MainFram.Manager;
 using CoreLib.DataApiLayer.CommonClass;
 using CoreLib.DataApiLayer.ShareClass;
 using DevComponents.DotNetBar;
+using DevExpress.XtraBars;
 using MySql.Data.MySqlClient;
 using NUnit.Framework;
 
@@ -67,6 +72,26 @@ namespace Tests
             Assert.AreEqual(1, Count("SELECT COUNT(*) FROM `User`"));
         }
 
+        /// <summary>Clicks a menu item of the main window; act runs on the dialog T once it is shown.</summary>
+        static void ClickMenu<T>(string item, Action<T> act) where T : Form
+        {
+            Assert.IsTrue(LoginForm.Login("admin", "admin"));
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                try { act(f); } finally { if (f.Visible) f.Close(); }
+            };
+            using (var main = new SASMainform())
+            {
+                main.Show();
+                if (act != null) t.Start();
+                ((BarButtonItem)typeof(SASMainform).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+            }
+        }
+
         [Test]
         public void InitDbLeavesOnlyTheFirstUser()
         {
@@ -74,7 +99,8 @@ namespace Tests
             Db.ExecuteNonQuery("INSERT INTO `User` (User_Code, User_Pwd) VALUES ('u2', '1')");
             Db.ExecuteNonQuery("INSERT INTO Stock (Stock_Name) VALUES ('茶')");
             MessageBoxEx.AutoAnswer = t => DialogResult.OK;
-            Assert.IsTrue(DataBaseManager.InitDb());
+            ClickMenu<Form>("IniDBButtonItem", null);
+            Assert.AreEqual("数据库初始化完成！", MessageBoxEx.LastText);
             Assert.AreEqual("admin", Db.ExecuteScalar("SELECT GROUP_CONCAT(User_Code) FROM `User`"));
             Assert.AreEqual(0, Count("SELECT COUNT(*) FROM Stock"));
         }
@@ -85,18 +111,17 @@ namespace Tests
             TestDb.Reset();
             var b = new MySqlConnectionStringBuilder(Db.ConnectionString);
             string db = b.Database;
-            b.Database = "nowhere";
-            Db.ConnectionString = b.ConnectionString;
             string file = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath;
             string saved = File.ReadAllText(file);
             try
             {
-                using (var form = new NetParametreForm())
+                ClickMenu<NetParametreForm>("NetParametreButtonItem", f =>
                 {
-                    form.Show();
-                    form.Controls.Find("DataBaseText", true)[0].Text = db;
-                    ((Button)form.Controls.Find("OkBtn", true)[0]).PerformClick();
-                }
+                    b.Database = "nowhere";   // what the program used before
+                    Db.ConnectionString = b.ConnectionString;
+                    f.Controls.Find("DataBaseText", true)[0].Text = db;
+                    ((Button)f.Controls.Find("OkBtn", true)[0]).PerformClick();
+                });
                 Assert.AreEqual(db, Db.ExecuteScalar("SELECT CONVERT(DATABASE() USING utf8mb4)"));
                 var inFile = new MySqlConnectionStringBuilder(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None)
                     .ConnectionStrings.ConnectionStrings["ConnectionString"].ConnectionString);
@@ -106,7 +131,6 @@ namespace Tests
             finally
             {
                 File.WriteAllText(file, saved);
-                ConfigurationManager.RefreshSection("connectionStrings");
             }
         }
 
