@@ -20,7 +20,8 @@ namespace Start
             splash.Show();
             Application.DoEvents();
             LoginForm login = new LoginForm();
-            splash.Close();
+            splash.Dispose();
+            Application.DoEvents();
             if (login.ShowDialog() != DialogResult.OK)
                 return;
             Application.Run(MainForm(SystemModel.Current.Edition));
@@ -28,7 +29,9 @@ namespace Start
 
         public static Form MainForm(string edition)
         {
-            return new Form(); // TEMP: the main windows come into the build with their issues
+            if (edition == "Restaurant")
+                return new RestaurantMainForm();
+            return new SASMainform();
         }
     }
 }
