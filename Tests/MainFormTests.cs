@@ -52,6 +52,7 @@ namespace Tests
                 if (f == null) return;
                 t.Stop();
                 act(f);
+                if (f.Visible) f.Close(); // never leave a test waiting on the dialog
             };
             t.Start();
         }
@@ -99,7 +100,6 @@ namespace Tests
                 f.LicenceKeyText.Text = "ABCD-1234-EFGH-5678";
                 f.RegisterBtn.PerformClick();
                 stayed = f.Visible && f.DialogResult != DialogResult.OK;
-                f.CancelBtn.PerformClick();
             });
             Field<BarButtonItem>("UserLicenceButtonItem").PerformClick();
             Assert.IsTrue(stayed);
