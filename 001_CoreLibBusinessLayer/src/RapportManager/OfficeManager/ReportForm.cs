@@ -70,7 +70,11 @@ namespace CoreLib.BusinessLayer.RapportManager.OfficeManager
             for (int row = 0; row < ReportView.RowCount; row++)
             {
                 for (int i = 0; i < ReportView.Columns.Count; i++)
-                    sb.Append(i > 0 ? "," : "").Append(Csv(Convert.ToString(ReportView.GetRowCellValue(row, ReportView.Columns[i]))));
+                {
+                    // 日期是 MySqlDateTime（Allow Zero Datetime）：用 ToString
+                    object value = ReportView.GetRowCellValue(row, ReportView.Columns[i]);
+                    sb.Append(i > 0 ? "," : "").Append(Csv(value == null ? "" : value.ToString()));
+                }
                 sb.AppendLine();
             }
             return sb.ToString();
