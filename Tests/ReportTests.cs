@@ -1,9 +1,18 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CoreLib.BusinessLayer.BaseManager.AccountManager;
+using CoreLib.BusinessLayer.BusinessForm.MainFram;
 using CoreLib.BusinessLayer.RapportManager.OfficeManager;
 using CoreLib.DataApiLayer.CommonClass;
 using CoreLib.DataApiLayer.ShareClass;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
+using DevExpress.XtraTab;
 using MySql.Data.MySqlClient;
 using NUnit.Framework;
 
@@ -129,6 +138,32 @@ INSERT INTO ReceivedPay (ReceivedPay_ClientID, ReceivedPay_Date, ReceivedPay_Tot
                 PrintableComponentLink.PreviewHook = null;
                 Assert.AreEqual("库存查询", f.printableComponentLink1.LastPrintedLines[0]);
                 StringAssert.StartsWith("A1\t可乐", f.printableComponentLink1.LastPrintedLines[3]);
+            }
+        }
+
+        [Test]
+        public void MainWindowItemsOpenTheirReports()
+        {
+            Assert.IsTrue(LoginForm.Login("admin", "admin"));
+            using (SASMainform main = new SASMainform())
+            {
+                Func<string, object> field = n => typeof(SASMainform).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                main.Show();
+                ((BarButtonItem)field("StockAlarmButtonItem")).PerformClick();
+                ((XtraTabControl)field("SASMainMenu")).SelectedTabPage = (XtraTabPage)field("YsYfPage");
+                ((DropDownButton)field("VerfifyYsYFDownButton")).PerformClick();
+                ReportForm[] forms = Application.OpenForms.OfType<ReportForm>().ToArray();
+                Dictionary<string, string> column = new Dictionary<string, string> { { "库存报警", "Stock_AlarmQte" }, { "账款核销", "应收金额" } };
+                CollectionAssert.AreEquivalent(column.Keys, forms.Select(f => f.Text));
+                foreach (ReportForm f in forms)
+                {
+                    f.BeginDate.DateTime = Begin;
+                    f.EndDate.DateTime = End;
+                    f.QueryBtn.PerformClick();
+                    Assert.AreEqual(1, f.ReportView.RowCount, f.Text);
+                    Assert.IsNotNull(f.ReportView.Columns[column[f.Text]], f.Text);
+                    f.Close();
+                }
             }
         }
     }

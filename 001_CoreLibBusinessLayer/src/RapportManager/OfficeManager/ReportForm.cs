@@ -34,7 +34,7 @@ namespace CoreLib.BusinessLayer.RapportManager.OfficeManager
             ReportView.BeginUpdate();
             ReportView.PopulateColumns();
             foreach (GridColumn column in ReportView.Columns)
-                column.Caption = Resources.SRC.GetString(column.FieldName) ?? column.FieldName;
+                column.Caption = FieldCaption.Get(column.FieldName) ?? column.FieldName;
             ReportView.EndUpdate();
         }
         #endregion
