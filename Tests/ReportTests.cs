@@ -19,7 +19,8 @@ using NUnit.Framework;
 namespace Tests
 {
     /// <summary>
-    /// Every report on one set of bills (March 2025; B7 at 23:30 on the last day, B9 in April, out of range).
+    /// Every report on one set of bills as the bill form saves them (March 2025; B7 at 23:30 on the last day, B9 in April,
+    /// out of range; B1 made by admin, Bille_Operator, and saved last by user 2, Bille_UserID).
     /// </summary>
     [TestFixture]
     public class ReportTests
@@ -42,14 +43,14 @@ INSERT INTO Supplier (Supplier_ID, Supplier_Name) VALUES (1, '甲厂');
 INSERT INTO CardClient (CardClient_ID, CardClient_Name, CardClient_Point, CardClient_Solde, CardClient_Debt) VALUES (1, '张三', 10, 50, 5);
 INSERT INTO EmpLevel (EmpLevel_ID, EmpLevel_Name, EmpLevel_Commission) VALUES (1, '店员', 0.1);
 INSERT INTO Emp (Emp_ID, Emp_Name, Emp_EmpLevelID) VALUES (1, '小王', 1);
-INSERT INTO Bille (Bille_ID, Bille_Code, Bille_Type, Bille_Date, Bille_SupplierID, Bille_ClientID, Bille_StoreHouseID, Bille_UserID, Bille_EmpID, Bille_MustPay, Bille_AlreadyPay) VALUES
-(1, 'B1', 1, '2025-03-01 09:00', 1, NULL, 1, 1, 1, 25, 20), (2, 'B2', 3, '2025-03-02 10:30', NULL, 1, 1, 1, 1, 12, 0),
-(3, 'B3', 4, '2025-03-02 15:00', NULL, 1, 1, 1, 1, 3, 3), (4, 'B4', 12, '2025-03-03 09:00', NULL, 1, NULL, 1, NULL, 10, 0),
-(5, 'B5', 14, '2025-03-04 09:00', NULL, 1, NULL, 1, NULL, 0, 4), (6, 'B6', 13, '2025-03-04 10:00', 1, NULL, NULL, 1, NULL, 7, 0),
-(7, 'B7', 15, '2025-03-05 23:30', 1, NULL, NULL, 1, NULL, 0, 6), (8, 'B8', 10, '2025-03-05 12:00', NULL, NULL, 1, 1, NULL, 0, 0),
-(9, 'B9', 3, '2025-04-01 10:00', NULL, 1, 1, 1, 1, 200, 150);
-INSERT INTO BilleDetaille (BilleDetaille_BilleID, BilleDetaille_StockID, BilleDetaille_Price, BilleDetaille_Qte, BilleDetaille_Total) VALUES
-(1, 1, 2, 10, 20), (1, 2, 1, 5, 5), (2, 1, 3, 4, 12), (3, 1, 3, 1, 3), (8, 2, 1, -1, -1), (8, 1, 0.5, 2, 1), (9, 2, 2, 100, 200);
+INSERT INTO Bille (Bille_ID, Bille_Code, Bille_Type, Bille_Date, Bille_SupplierID, Bille_ClientID, Bille_StoreHouseID, Bille_UserID, Bille_Operator, Bille_EmpID, Bille_MustPay, Bille_AlreadyPay) VALUES
+(1, 'B1', 1, '2025-03-01 09:00', 1, NULL, 1, 2, 1, 1, 25, 20), (2, 'B2', 3, '2025-03-02 10:30', NULL, 1, 1, 1, 1, 1, 12, 0),
+(3, 'B3', 4, '2025-03-02 15:00', NULL, 1, 1, 1, 1, 1, 3, 3), (4, 'B4', 12, '2025-03-03 09:00', NULL, 1, NULL, 1, 1, NULL, 10, 0),
+(5, 'B5', 14, '2025-03-04 09:00', NULL, 1, NULL, 1, 1, NULL, 0, 4), (6, 'B6', 13, '2025-03-04 10:00', 1, NULL, NULL, 1, 1, NULL, 7, 0),
+(7, 'B7', 15, '2025-03-05 23:30', 1, NULL, NULL, 1, 1, NULL, 0, 6), (8, 'B8', 10, '2025-03-05 12:00', NULL, NULL, 1, 1, 1, NULL, 0, 0),
+(9, 'B9', 3, '2025-04-01 10:00', NULL, 1, 1, 1, 1, 1, 200, 150);
+INSERT INTO BilleDetaille (BilleDetaille_BilleID, BilleDetaille_StockID, BilleDetaille_Price, BilleDetaille_Qte, BilleDetaille_Total, BilleDetaille_StockType) VALUES
+(1, 1, 2, 10, 20, 1), (1, 2, 1, 5, 5, 1), (2, 1, 3, 4, 12, -1), (3, 1, 3, 1, 3, 1), (8, 2, 1, -1, -1, 1), (8, 1, 0.5, 2, 1, 1), (9, 2, 2, 100, 200, -1);
 INSERT INTO ReceivedPay (ReceivedPay_ClientID, ReceivedPay_Date, ReceivedPay_Total, ReceivedPay_Operator) VALUES (1, '2025-03-05 08:00', 2, 1);";
 
         static DataTable Query(string name, DateTime begin, DateTime end)
@@ -57,65 +58,54 @@ INSERT INTO ReceivedPay (ReceivedPay_ClientID, ReceivedPay_Date, ReceivedPay_Tot
             return ClassFactory.MainFormDbLogicHelper.QueryListById(name, begin, end, 0).Tables[0];
         }
 
-        /// <summary>Rows and the sum of one column over the range; February (no bill) gives emptyRows rows.</summary>
-        [TestCase("Report_BillHistory", 8, "应付帐款", 57)]
-        [TestCase("Report_BillHistoryPurchase", 1, "应付帐款", 25)]
-        [TestCase("Report_BillHistorySale", 2, "应付帐款", 15)]
+        /// <summary>Rows and the sum of one column over the range, per report; February (no bill) gives emptyRows rows.</summary>
+        [TestCase("Report_BillHistory Report_BillTypeSum", 8, "应付帐款", 57)]
+        [TestCase("Report_BillHistoryPurchase Report_EmpPurchaseBills", 1, "应付帐款", 25)]
+        [TestCase("Report_BillHistorySale Report_SaleBillsAll", 2, "应付帐款", 15)]
         [TestCase("Report_BillHistoryStock", 1, null, 0)]
         [TestCase("Report_StockQte", 2, "库存数量", 13)]
         [TestCase("Report_PartnerBalance", 2, "余额", 22)]
         [TestCase("Report_SupplierBalance", 1, "余额", 6)]
-        [TestCase("Report_ClientBalance", 1, "余额", 16)]
+        [TestCase("Report_ClientBalance Report_ClientCreditAlarm", 1, "余额", 16)]
         [TestCase("Report_Shift", 1, "结余", -23)]
         [TestCase("Report_CashBox", 5, "结余", -23)]
         [TestCase("Report_StockIn", 4, "数量", 18)]
         [TestCase("Report_StockOut", 2, "数量", 5)]
         [TestCase("Report_SplitMerge", 2, "数量", 1)]
         [TestCase("Report_StockAlarm", 1, "库存数量", 4, 2)]
-        [TestCase("Report_ClientCreditAlarm", 1, "余额", 16)]
         [TestCase("Report_SupplierBills", 3, "应付帐款", 32)]
         [TestCase("Report_SupplierStock", 2, "供货数量", 15)]
-        [TestCase("Report_SupplierStockSale", 1, "销售金额", 9)]
         [TestCase("Report_PurchaseLines", 2, "金额", 25)]
         [TestCase("Report_StockBuySale", 2, "采购金额", 25)]
-        [TestCase("Report_StockClassBuySale", 1, "销售金额", 9)]
         [TestCase("Report_EmpPurchase", 1, "采购金额", 25)]
-        [TestCase("Report_EmpPurchaseBills", 1, "应付帐款", 25)]
-        [TestCase("Report_EmpPurchaseSale", 1, "销售金额", 9)]
-        [TestCase("Report_SaleDay", 1, "净销售额", 9)]
-        [TestCase("Report_SaleMonth", 1, "净销售额", 9)]
-        [TestCase("Report_SaleYear", 1, "净销售额", 9)]
-        [TestCase("Report_BillTypeSum", 8, "应付帐款", 57)]
+        [TestCase("Report_SupplierStockSale Report_StockClassBuySale Report_EmpPurchaseSale Report_StockClassSale Report_StockSale", 1, "销售金额", 9)]
+        [TestCase("Report_SaleDay Report_SaleMonth Report_SaleYear Report_EmpLevelSale Report_EmpSale Report_ClientSale", 1, "净销售额", 9)]
         [TestCase("Report_SaleHour", 2, "净销售额", 9)]
         [TestCase("Report_SaleBillCount", 1, "客流量", 1)]
         [TestCase("Report_Profit", 1, "利润", 3)]
-        [TestCase("Report_EmpLevelSale", 1, "净销售额", 9)]
-        [TestCase("Report_EmpSale", 1, "净销售额", 9)]
-        [TestCase("Report_EmpLevelCommission", 1, "提成", 0.9)]
-        [TestCase("Report_EmpCommission", 1, "提成", 0.9)]
+        [TestCase("Report_EmpLevelCommission Report_EmpCommission", 1, "提成", 0.9)]
         [TestCase("Report_CommissionLines", 2, "提成", 0.9)]
         [TestCase("Report_SaleReturnLines", 1, "金额", 3)]
         [TestCase("Report_SalePayment", 1, "未付", 12)]
         [TestCase("Report_ClientSaleBills", 1, "应付帐款", 12)]
         [TestCase("Report_CreditBills", 1, "挂账金额", 12)]
-        [TestCase("Report_SaleBillsAll", 2, "应付帐款", 15)]
-        [TestCase("Report_ClientSale", 1, "净销售额", 9)]
         [TestCase("Report_ClientPoint", 1, "CardClient_Point", 10, 1)]
         [TestCase("Report_ClientSolde", 1, "CardClient_Solde", 50, 1)]
-        [TestCase("Report_StockClassSale", 1, "销售金额", 9)]
-        [TestCase("Report_StockSale", 1, "销售金额", 9)]
         [TestCase("Report_ReceivableVerify", 1, "余额", 4)]
         [TestCase("Report_PayableVerify", 1, "余额", 1)]
         [TestCase("Report_StockLabel", 2, "Stock_SalePrice", 5, 2)]
-        public void ReportRowsAndSum(string name, int rows, string column, double sum, int emptyRows = 0)
+        public void ReportRowsAndSum(string names, int rows, string column, double sum, int emptyRows = 0)
         {
-            DataTable t = Query(name, Begin, End);
-            Assert.AreEqual(rows, t.Rows.Count, name);
-            double total = 0;
-            foreach (DataRow r in t.Rows)
-                total += column == null ? 0 : Convert.ToDouble(r[column]);
-            Assert.AreEqual(sum, total, 1e-6, name);
-            Assert.AreEqual(emptyRows, Query(name, new DateTime(2025, 2, 1), new DateTime(2025, 2, 28)).Rows.Count, name);
+            foreach (string name in names.Split(' '))
+            {
+                DataTable t = Query(name, Begin, End);
+                Assert.AreEqual(rows, t.Rows.Count, name);
+                double total = 0;
+                foreach (DataRow r in t.Rows)
+                    total += column == null ? 0 : Convert.ToDouble(r[column]);
+                Assert.AreEqual(sum, total, 1e-6, name);
+                Assert.AreEqual(emptyRows, Query(name, new DateTime(2025, 2, 1), new DateTime(2025, 2, 28)).Rows.Count, name);
+            }
         }
 
         [Test]
