@@ -344,8 +344,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (gc == null || gc == hooked) { LayoutChanged(); return; }
             hooked = gc;
             var g = gc.Grid;
-            // only the user's moves (the grid has the focus) move the focused row; data changes do not
-            g.CurrentCellChanged += (s, e) => { if (!syncing && g.ContainsFocus && g.CurrentCell != null && gc.MainView == this) { syncing = true; try { Focus(g.CurrentCell.RowIndex, false); } finally { syncing = false; } } };
+            // only the user's moves (the grid has the focus, or the mouse capture: under Mono a grid gets no focus
+            // again after a modal dialog closed) move the focused row; data changes do not
+            g.CurrentCellChanged += (s, e) => { if (!syncing && (g.ContainsFocus || g.Capture) && g.CurrentCell != null && gc.MainView == this) { syncing = true; try { Focus(g.CurrentCell.RowIndex, false); } finally { syncing = false; } } };
             g.CellFormatting += OnCellFormatting;
             // the editor starts from the raw value, not the display text ("c2" → "¤2.00" would not parse back)
             g.EditingControlShowing += (s, e) =>
