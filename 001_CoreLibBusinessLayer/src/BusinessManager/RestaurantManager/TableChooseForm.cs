@@ -13,9 +13,7 @@ namespace CoreLib.BusinessLayer.BusinessManager.RestaurantManager
     {
         /// <summary>台位图标所在的资源窗体 (按店铺类型)。</summary>
         private Form imageForm;
-        public int HallID;
         public int TableID = -1;
-        public string TableCode = "";
 
         public TableChooseForm()
         {
@@ -64,8 +62,6 @@ namespace CoreLib.BusinessLayer.BusinessManager.RestaurantManager
                 return;
             DataRow r = (DataRow)TableListView.SelectedItems[0].Tag;
             TableID = Convert.ToInt32(r["Table_ID"]);
-            HallID = r["Table_HallID"] == DBNull.Value ? 0 : Convert.ToInt32(r["Table_HallID"]);
-            TableCode = r["Table_Code"].ToString();
             this.DialogResult = DialogResult.OK;
         }
 
