@@ -22,6 +22,13 @@ namespace Tests
                 Assert.IsInstanceOf<Bitmap>(SRC.GetObject(p.Name), p.Name);
         }
 
+        [Test]
+        public void AbsentKeyIsNull()
+        {
+            Assert.IsNull(SRC.GetString("Stock_Nothing"));
+            Assert.IsNull(SRC.GetObject("Stock_Nothing"));
+        }
+
         // lists: "field size count|…", the image lists each InitializeComponent fills and names
         [TestCase(typeof(WelComeForm), "")]
         [TestCase(typeof(SASResourceForm), "")]
