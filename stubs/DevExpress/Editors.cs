@@ -432,6 +432,12 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; }
         public Color LineColor { get; set; }
         public object StyleController { get; set; }
+
+        /// <summary>Mono draws no text in a label lower than its line: a sized label keeps at least its text's height.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, AutoSize ? height : Math.Max(height, TextRenderer.MeasureText(Text, Font).Height), specified);
+        }
     }
 
     public partial class PanelControl : Panel, ISupportInitialize

@@ -346,6 +346,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var g = gc.Grid;
             // only the user's moves (the grid has the focus) move the focused row; data changes do not
             g.CurrentCellChanged += (s, e) => { if (!syncing && g.ContainsFocus && g.CurrentCell != null && gc.MainView == this) { syncing = true; try { Focus(g.CurrentCell.RowIndex, false); } finally { syncing = false; } } };
+            g.CellMouseDown += (s, e) => { if (!syncing && e.RowIndex >= 0 && gc.MainView == this) { syncing = true; try { Focus(e.RowIndex, false); } finally { syncing = false; } } };
             g.CellFormatting += OnCellFormatting;
             // the editor starts from the raw value, not the display text ("c2" → "¤2.00" would not parse back)
             g.EditingControlShowing += (s, e) =>
@@ -386,9 +387,23 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            int n = RowCount;
-            if (n == 0) { if (focused != InvalidRowHandle) Focus(InvalidRowHandle, false); }
-            else if (focused < 0 || focused >= n) Focus(focused < 0 ? 0 : n - 1, false);
+            // Mono's DataGridView keeps a deleted row when its current cell is on it or moves before the row is gone:
+            // let the cell go, leave the grid alone until then, and show the focused row afterwards
+            var g = GridControl?.Grid;
+            bool deleted = e.ListChangedType == ListChangedType.ItemDeleted && g != null, was = syncing;
+            if (deleted)
+            {
+                syncing = true;
+                if (g.CurrentCell != null && g.CurrentCell.RowIndex == e.NewIndex) g.CurrentCell = null;
+            }
+            try
+            {
+                int n = RowCount;
+                if (n == 0) { if (focused != InvalidRowHandle) Focus(InvalidRowHandle, false); }
+                else if (focused < 0 || focused >= n) Focus(focused < 0 ? 0 : n - 1, false);
+            }
+            finally { syncing = was; }
+            if (deleted && g.IsHandleCreated) g.BeginInvoke(new Action(() => Focus(focused, false)));
             GridControl?.Footer.Invalidate();
         }
 

@@ -335,7 +335,7 @@ namespace CoreLib.BusinessLayer.BusinessParentForm
                 Warn("请选择要修改的商品！");
                 return;
             }
-            using (TableEditForm stockForm = new TableEditForm("Stock"))
+            using (TableEditForm stockForm = new TableEditForm("Stock", "Stock_ID", line["BilleDetaille_StockID"]))
                 stockForm.ShowDialog(this);
             // 商品资料改过后刷新这一行（数量、价格不变）
             DataTable stock = Db.ExecuteDataTable(SqlMap.Get("Bille_StockByID"), new MySqlParameter("@id", line["BilleDetaille_StockID"]));
