@@ -3,6 +3,9 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using CoreLib.BusinessLayer.BaseManager.AccountManager;
+using CoreLib.BusinessLayer.BaseManager.ConfigManager;
+using CoreLib.BusinessLayer.BusinessForm.MainFram;
 using CoreLib.BusinessLayer.BusinessManager.RetailManager;
 using CoreLib.BusinessLayer.BusinessParentForm;
 using CoreLib.DataApiLayer.CommonClass;
@@ -75,6 +78,21 @@ namespace Tests
         }
 
         GridView Lines { get { return Get<GridView>(form, "BilleDetailleView"); } }
+
+        /// <summary>Runs act on the dialog of type T once it is shown (inside its modal loop), then closes it.</summary>
+        static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                act(f);
+                if (f.Visible) f.Close();
+            };
+            t.Start();
+        }
 
         void ListTab()
         {
@@ -162,6 +180,7 @@ namespace Tests
             Bill(1, true, true, "A001", "B002");
             Click(form, "SaveBtn");
             ListTab();
+            Assert.AreEqual(2, Get<GridView>(form, "gridView2").RowCount);
             Click(form, "EditBilleButton");
             Lines.FocusedRowHandle = 1;
             Click(form, "DeleteStock");
@@ -183,6 +202,65 @@ namespace Tests
             Scan("999");
             StringAssert.Contains("999", MessageBoxEx.LastText);
             Assert.AreEqual(1, Lines.RowCount);
+        }
+
+        [Test]
+        public void OldStockTakesSalePriceOnASaleBill()
+        {
+            Bill(3, false, false);
+            WhenShown<StockChooseForm>(f =>
+            {
+                DataGridView grid = f.Controls.OfType<DataGridView>().Single();
+                grid.ClearSelection();
+                grid.Rows[1].Selected = true;
+                f.DialogResult = DialogResult.OK;
+            });
+            Click(form, "AddOldStockBtn");
+            Assert.AreEqual("雪碧", Lines.GetRowCellValue(0, "Stock_Name"));
+            Assert.AreEqual(5m, Lines.GetRowCellValue(0, "BilleDetaille_Price"));
+        }
+
+        [Test]
+        public void NewStockJoinsTheBillAndEditStockOpensOnlyTheFocusedLinesStock()
+        {
+            Bill(1, false, false, "A001");
+            WhenShown<TableEditForm>(f => Db.ExecuteNonQuery("INSERT INTO Stock (Stock_Code, Stock_Name, Stock_CostsPrice) VALUES ('C003', '橙汁', 7)"));
+            Click(form, "AddNewStockBtn");
+            Assert.AreEqual(7m, Lines.GetRowCellValue(1, "BilleDetaille_Price"));
+            Lines.FocusedRowHandle = 1;
+            string shown = null;
+            WhenShown<TableEditForm>(f =>
+            {
+                GridView view = (GridView)typeof(TableEditForm).GetField("EditView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                shown = view.RowCount + " " + view.GetRowCellValue(0, "Stock_Code");
+            });
+            Click(form, "EditStockBtn");
+            Assert.AreEqual("1 C003", shown);
+        }
+
+        [Test]
+        public void MainWindowItemsOpenTheirBills()
+        {
+            Assert.IsTrue(LoginForm.Login("admin", "admin"));
+            using (SASMainform main = new SASMainform())
+            {
+                main.Show();
+                string opened = "";
+                foreach (string name in ("CgRkBtn StockOutBtn StockSaleBtn PosSaleBtn PosSaleDownButton StockReturnBtn XsHHDownButton DbrkbarButtonItem DbckbarButtonItem "
+                    + "PybarButtonItem pkbarButtonItem CFbarButtonItem HBButtonItem YsDownButton YfDownButton SKDownButton khhkBtn khhkmxBtn fkDownButton GhsfkBtn").Split(' '))
+                {
+                    object item = typeof(SASMainform).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                    if (item is Button) // a button on a hidden tab page: its click as the page shows it
+                        typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { EventArgs.Empty });
+                    else
+                        ((DevExpress.XtraBars.BarItem)item).PerformClick();
+                    BilleForm bill = Application.OpenForms.OfType<BilleForm>().Single();
+                    opened += bill.Text + ",";
+                    bill.Close();
+                }
+                Assert.AreEqual("采购入库,退货出库,销售出库,销售出库,销售出库,销售退货,销售换货,调拨入库,调拨出库,盘盈入库,盘亏出库,商品库存拆分,商品库存合并,"
+                    + "应收款单,应付款单,收款单,收款单,收款单,付款单,付款单,", opened);
+            }
         }
     }
 }
