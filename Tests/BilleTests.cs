@@ -80,20 +80,6 @@ namespace Tests
         GridView Lines { get { return Get<GridView>(form, "BilleDetailleView"); } }
 
         /// <summary>Runs act on the dialog of type T once it is shown (inside its modal loop), then closes it.</summary>
-        static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                t.Stop();
-                act(f);
-                if (f.Visible) f.Close();
-            };
-            t.Start();
-        }
-
         void ListTab()
         {
             var tabs = Get<DevExpress.XtraTab.XtraTabControl>(form, "BilleTabControl");
@@ -208,7 +194,7 @@ namespace Tests
         public void OldStockTakesSalePriceOnASaleBill()
         {
             Bill(3, false, false);
-            WhenShown<StockChooseForm>(f =>
+            Dialogs.WhenShown<StockChooseForm>(f =>
             {
                 DataGridView grid = f.Controls.OfType<DataGridView>().Single();
                 grid.ClearSelection();
@@ -224,12 +210,12 @@ namespace Tests
         public void NewStockJoinsTheBillAndEditStockOpensOnlyTheFocusedLinesStock()
         {
             Bill(1, false, false, "A001");
-            WhenShown<TableEditForm>(f => Db.ExecuteNonQuery("INSERT INTO Stock (Stock_Code, Stock_Name, Stock_CostsPrice) VALUES ('C003', '橙汁', 7)"));
+            Dialogs.WhenShown<TableEditForm>(f => Db.ExecuteNonQuery("INSERT INTO Stock (Stock_Code, Stock_Name, Stock_CostsPrice) VALUES ('C003', '橙汁', 7)"));
             Click(form, "AddNewStockBtn");
             Assert.AreEqual(7m, Lines.GetRowCellValue(1, "BilleDetaille_Price"));
             Lines.FocusedRowHandle = 1;
             string shown = null;
-            WhenShown<TableEditForm>(f =>
+            Dialogs.WhenShown<TableEditForm>(f =>
             {
                 GridView view = (GridView)typeof(TableEditForm).GetField("EditView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 shown = view.RowCount + " " + view.GetRowCellValue(0, "Stock_Code");

@@ -76,18 +76,10 @@ namespace Tests
         static void ClickMenu<T>(string item, Action<T> act) where T : Form
         {
             Assert.IsTrue(LoginForm.Login("admin", "admin"));
-            var t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                t.Stop();
-                try { act(f); } finally { if (f.Visible) f.Close(); }
-            };
             using (var main = new SASMainform())
             {
                 main.Show();
-                if (act != null) t.Start();
+                if (act != null) Dialogs.WhenShown(act);
                 ((BarButtonItem)typeof(SASMainform).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
             }
         }

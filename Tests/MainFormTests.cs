@@ -43,20 +43,6 @@ namespace Tests
         }
 
         /// <summary>Runs <paramref name="act"/> on the dialog of type T once it is shown (inside its modal loop).</summary>
-        static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                t.Stop();
-                act(f);
-                if (f.Visible) f.Close(); // never leave a test waiting on the dialog
-            };
-            t.Start();
-        }
-
         [Test]
         public void MainWindowShowsUserAndGroupAndPageMenus()
         {
@@ -79,7 +65,7 @@ namespace Tests
         {
             MYSqlDBHelper.UserInstance.ExecuteNonQuery("INSERT INTO `Department` (`Department_ID`, `Department_Code`, `Department_Name`) VALUES (2, '002', '收银组')");
             MYSqlDBHelper.UserInstance.ExecuteNonQuery("INSERT INTO `User` (`User_Code`, `User_Name`, `User_Pwd`, `User_DepartmentID`, `User_BeginSale`) VALUES ('u2', '张三', 'pw', 2, 1)");
-            WhenShown<LoginForm>(f =>
+            Dialogs.WhenShown<LoginForm>(f =>
             {
                 f.UserCodeText.Text = "u2";
                 f.PwdText.Text = "pw";
@@ -95,7 +81,7 @@ namespace Tests
         public void LicenceDialogRefusesAKey()
         {
             bool stayed = false;
-            WhenShown<UserLicenceForm>(f =>
+            Dialogs.WhenShown<UserLicenceForm>(f =>
             {
                 f.LicenceKeyText.Text = "ABCD-1234-EFGH-5678";
                 f.RegisterBtn.PerformClick();

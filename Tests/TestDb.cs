@@ -32,6 +32,23 @@ namespace Tests
         }
     }
 
+    internal static class Dialogs
+    {
+        /// <summary>Runs act on the dialog T once it is shown, then closes it if act left it open.</summary>
+        public static void WhenShown<T>(Action<T> act) where T : System.Windows.Forms.Form
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T f = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(System.Windows.Forms.Application.OpenForms), x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                try { act(f); } finally { if (f.Visible) f.Close(); } // never leave a test waiting on the dialog
+            };
+            t.Start();
+        }
+    }
+
     internal static class TestContext
     {
         public static string Dir { get { return Path.GetDirectoryName(typeof(TestDb).Assembly.Location); } }
