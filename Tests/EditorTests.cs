@@ -110,6 +110,22 @@ namespace Tests
         }
 
         [Test]
+        public void DateEditedInItsCellIsSaved()
+        {
+            MessageBoxEx.AutoAnswer = t => DialogResult.OK;
+            Db.ExecuteNonQuery("INSERT INTO `Plan` (`Plan_Date`) VALUES ('2024-05-01 10:00:00')");
+            using (TableEditForm f = Open("Plan"))
+            {
+                DataGridView g = Grid(f).Controls.OfType<DataGridView>().Single();
+                g.CurrentCell = g.Rows[0].Cells["colPlan_Date"];
+                g.BeginEdit(true);
+                g.EditingControl.Text = g.EditingControl.Text.Replace("10:", "11:");
+                Click(f, "SaveBtn");
+                Assert.AreEqual("2024-05-01 11:00:00", Db.ExecuteScalar("SELECT CAST(`Plan_Date` AS CHAR) FROM `Plan`"));
+            }
+        }
+
+        [Test]
         public void UserDefinedCaptionReachesTheHeaderAndUnnamedIsHidden()
         {
             Db.ExecuteNonQuery("UPDATE `UserDefainedField` SET `UserDefainedField_Name`='颜色' WHERE `UserDefainedField_Field`='Stock_FixFiled1'");
@@ -122,7 +138,7 @@ namespace Tests
             }
         }
 
-        /// <summary>Runs act (a main-window click) and closes each editor it opens; returns their titles.</summary>
+        /// <summary>Runs act (a main-window click) and closes each editor it opens; returns their titles (":rows" when it shows rows).</summary>
         static string OpenedEditors(Action act)
         {
             List<string> titles = new List<string>();
@@ -131,7 +147,8 @@ namespace Tests
             {
                 TableEditForm f = Application.OpenForms.OfType<TableEditForm>().FirstOrDefault(x => x.Visible);
                 if (f == null) return;
-                titles.Add(f.Text.Substring(f.Text.LastIndexOf(' ') + 1));
+                int rows = View(f).RowCount;
+                titles.Add(f.Text.Substring(f.Text.LastIndexOf(' ') + 1) + (rows > 0 ? ":" + rows : ""));
                 Click(f, "CloseBtn");
             };
             t.Start();
@@ -152,6 +169,33 @@ namespace Tests
                 Assert.IsFalse(item("StockbarButtonItem").Enabled);
                 Assert.IsTrue(item("UserbarButtonItem").Enabled);
                 Assert.AreEqual("Shops,StoreHouse,Payment,StockClass,Stock", OpenedEditors(() => item("GuidButtonItem").PerformClick()));
+            }
+        }
+
+        [Test]
+        public void EachEditorHandlerOpensItsTable()
+        {
+            Db.ExecuteNonQuery("INSERT INTO `Quotation` (`Quotation_Type`) VALUES (1), (2), (2)");
+            string expected = "Stock:StockbarButtonItem_ItemClick StockBubbleBtn_Click StockClassParamBtn_Click CodebarButtonItem_ItemClick ChangePriceButtonItem_ItemClick|"
+                + "StockClass:StockClassbarButtonItem_ItemClick|Supplier:SupplybarButtonItem_ItemClick SupplyBubbleBtn_Click SupplyBtn_Click SupplyEsayMangerDownButton_Click bubbleButton2_Click|"
+                + "SupplierClass:SupplyclassbarButtonItem_ItemClick|CardClient:ClientbarButtonItem_ItemClick ClientBubbleBtn_Click ClientBtn_Click ClientEasyMangerDownButton_Click CretitChangStatusBtm_ItemClick|"
+                + "CardRule:ClientLevelbarButtonItem_ItemClick|Emp:EmpbarButtonItem_ItemClick EmpBubbleBtn_Click EmpBtn_Click EmpEasyMangerDownButton_Click|"
+                + "EmpLevel:EmpLevelbarButtonItem_ItemClick EmpComsitonButtonItem_ItemClick|User:1:UserbarButtonItem_ItemClick UserParamBtn_Click|Department:1:UserGroupbarButtonItem_ItemClick|"
+                + "StoreHouse:bubbleButton3_Click StockHourseBtn_Click|Payment:PayMentConfigBtn_ItemClick bubbleButton1_Click|StockFreeField,StockFreeFieldDetaille:StockFreeFieldbarButtonItem_ItemClick|"
+                + "UserDefainedField:10:UserDefainedFieldBtn_ItemClick|Quotation:1:SupplierquotationButtonItem_ItemClick|Quotation:2:ClientQuotationButtonItem_ItemClick|ReceivedPay:ReceivedPayListBtm_ItemClick|"
+                + "Shops:PrintConfigBtn_ItemClick|Profile:ProfileButtonItem_ItemClick|PrintModel:PrintModelButtonItem_ItemClick|CodeBarRule:CodeBarRuleButtonItem_ItemClick|"
+                + "Plan:BusssynessPlanDownButton_Click|Document:DocumentButton_Click";
+            Assert.IsTrue(LoginForm.Login("admin", "admin"));
+            using (SASMainform main = new SASMainform())
+            {
+                main.Show();
+                foreach (string line in expected.Split('|'))
+                {
+                    int i = line.LastIndexOf(':');
+                    foreach (string handler in line.Substring(i + 1).Split(' '))
+                        Assert.AreEqual(line.Substring(0, i), OpenedEditors(() => typeof(SASMainform).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(main, new object[] { null, null })), handler);
+                }
             }
         }
     }

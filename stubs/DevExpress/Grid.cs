@@ -346,6 +346,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             var g = gc.Grid;
             // only the user's moves (the grid has the focus) move the focused row; data changes do not
             g.CurrentCellChanged += (s, e) => { if (!syncing && g.ContainsFocus && g.CurrentCell != null && gc.MainView == this) { syncing = true; try { Focus(g.CurrentCell.RowIndex, false); } finally { syncing = false; } } };
+            // a click is the user's move even when Mono has not given the grid the focus (as after a message box): take it
+            g.CellMouseDown += (s, e) => { if (e.RowIndex >= 0 && gc.MainView == this) { g.Focus(); Focus(e.RowIndex, false); } };
             g.CellFormatting += OnCellFormatting;
             // the editor starts from the raw value, not the display text ("c2" → "¤2.00" would not parse back)
             g.EditingControlShowing += (s, e) =>

@@ -63,12 +63,19 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
                 cmd.Parameters.AddWithValue("@filter", FilterValue);
                 new MySqlDataAdapter(cmd).Fill(typed);
             }
-            // untyped cells: what is typed goes to the table as it is, and the table refuses a wrong value
+            // untyped cells: what is typed goes to the table as it is, and the table refuses a wrong value;
+            // 日期以 MySQL 能读的格式显示和编辑
             DataTable table = new DataTable(TableName);
             foreach (DataColumn dc in typed.Columns)
                 table.Columns.Add(dc.ColumnName, typeof(object));
             foreach (DataRow row in typed.Rows)
-                table.Rows.Add(row.ItemArray);
+            {
+                object[] cells = row.ItemArray;
+                for (int i = 0; i < cells.Length; i++)
+                    if (cells[i] is DateTime)
+                        cells[i] = ((DateTime)cells[i]).ToString("yyyy-MM-dd HH:mm:ss");
+                table.Rows.Add(cells);
+            }
             table.AcceptChanges();
             if (FilterColumn != null)
                 table.Columns[FilterColumn].DefaultValue = FilterValue;
@@ -83,12 +90,6 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
                     col.FieldName = dc.ColumnName;
                     col.Caption = caption ?? dc.ColumnName;
                     col.OptionsColumn.AllowEdit = dc.ColumnName != KeyColumn;
-                    if (dc.DataType == typeof(DateTime))
-                    {
-                        // 日期以 MySQL 能读的格式显示和编辑
-                        col.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                        col.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
-                    }
                     EditView.Columns.Add(col);
                     // 未命名的自定义字段和过滤列不显示
                     col.Visible = caption != null && dc.ColumnName != FilterColumn;
