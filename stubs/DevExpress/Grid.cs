@@ -344,10 +344,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (gc == null || gc == hooked) { LayoutChanged(); return; }
             hooked = gc;
             var g = gc.Grid;
-            // only the user's moves (the grid has the focus, or a click on a row: under Mono a grid gets no focus
-            // again after a modal dialog closed) move the focused row; data changes do not
+            // only the user's moves (the grid has the focus) move the focused row; data changes do not
             g.CurrentCellChanged += (s, e) => { if (!syncing && g.ContainsFocus && g.CurrentCell != null && gc.MainView == this) { syncing = true; try { Focus(g.CurrentCell.RowIndex, false); } finally { syncing = false; } } };
-            g.CellMouseDown += (s, e) => { if (!syncing && e.RowIndex >= 0 && gc.MainView == this) { syncing = true; try { Focus(e.RowIndex, false); } finally { syncing = false; } } };
+            // a click is the user's move even when Mono has not given the grid the focus (as after a message box): take it
+            g.CellMouseDown += (s, e) => { if (e.RowIndex >= 0 && gc.MainView == this) { g.Focus(); Focus(e.RowIndex, false); } };
             g.CellFormatting += OnCellFormatting;
             // the editor starts from the raw value, not the display text ("c2" → "¤2.00" would not parse back)
             g.EditingControlShowing += (s, e) =>
