@@ -19,6 +19,9 @@ namespace Start
             Resources.WelComeForm splash = new Resources.WelComeForm();
             splash.Show();
             Application.DoEvents();
+            // the splash is painted and stays a moment before the login
+            splash.Refresh();
+            System.Threading.Thread.Sleep(1500);
             LoginForm login = new LoginForm();
             splash.Dispose();
             Application.DoEvents();

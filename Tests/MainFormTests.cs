@@ -65,6 +65,7 @@ namespace Tests
             Assert.AreEqual("日始操作还没有进行", Field<BarStaticItem>("BeginSaleStatusText").Caption);
             Assert.IsTrue(Field<LabelControl>("IsRegesterText").Visible);
 
+            Field<XtraTabControl>("SASMainMenu").SelectedTabPage = Field<XtraTabPage>("xtraTabPage2");
             Field<XtraTabControl>("SASMainMenu").SelectedTabPage = Field<XtraTabPage>("xtraTabPage3");
             Application.DoEvents();
             Assert.AreEqual("库存管理", Field<GroupControl>("groupControl1").Text);
@@ -89,6 +90,15 @@ namespace Tests
             Assert.AreEqual("当前操作组：收银组", Field<BarStaticItem>("DepartmentStatusBar").Caption);
             Assert.AreEqual("当前操作员：张三", Field<BarStaticItem>("SystemUserStatusText").Caption);
             Assert.AreEqual("日始操作已经进行", Field<BarStaticItem>("BeginSaleStatusText").Caption);
+        }
+
+        [Test]
+        public void AboutShowsProductAndVersionOfTheStatusBar()
+        {
+            string text = null;
+            WhenShown<AboutForm>(f => text = f.ProductLabel.Text + " " + f.VersionLabel.Text);
+            Field<BarButtonItem>("AboutBtn").PerformClick();
+            Assert.AreEqual("乾坤袋进销存软件 版本：V2011", text);
         }
 
         [Test]

@@ -17,6 +17,10 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
         public SASMainform()
         {
             InitializeComponent();
+            // the designer wires only PurchasePage: the other pages tell groupControl1 their text too
+            foreach (DevExpress.XtraTab.XtraTabPage page in this.SASMainMenu.TabPages)
+                if (page != this.PurchasePage)
+                    page.VisibleChanged += new EventHandler(this.PurchasePage_VisibleChanged);
         }
 
         protected override void Dispose(bool disposing)
