@@ -82,7 +82,7 @@ namespace Tests
         public void AboutShowsProductAndVersionOfTheStatusBar()
         {
             string text = null;
-            WhenShown<AboutForm>(f => text = f.ProductLabel.Text + " " + f.VersionLabel.Text);
+            Dialogs.WhenShown<AboutForm>(f => text = f.ProductLabel.Text + " " + f.VersionLabel.Text);
             Field<BarButtonItem>("AboutBtn").PerformClick();
             Assert.AreEqual("乾坤袋进销存软件 版本：V2011", text);
         }
