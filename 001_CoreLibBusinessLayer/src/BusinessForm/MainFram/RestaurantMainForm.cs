@@ -464,29 +464,35 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
                 gridView1.FocusedRowHandle = index;
             }
             else
-            {
-                gridView1.AddNewRow();
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Price, price);
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Qte, 1);
-                gridView1.SetFocusedRowCellValue(Table_Code, SystemModel.TableInfo.TableCode);
-                gridView1.SetFocusedRowCellValue(Stock_NameColumn, stockView.GetFocusedRowCellValue(StockNameColumn));
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_StockIDColumn, stockID);
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Discout, 0);
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Total, price);
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_TotalFinal, price);
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_CommandDate, new MySql.Data.Types.MySqlDateTime(DateTime.Now));
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Oprator, SystemModel.CurrentUser_ID);
-                gridView1.SetFocusedRowCellValue(User_Name, SystemModel.CurrentUser_Name);
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_TicketStatus, 0);
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_StockStatus, 1);
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_PrintTimes, 0);
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Note, "");
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_DeleteNote, "");
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_AssistantText, "");
-                gridView1.SetFocusedRowCellValue(SaleCommandDetaille_AssistantFlag, 0);
-                gridView1.UpdateCurrentRow();
-            }
+                AddSaleLine(stockID, stockView.GetFocusedRowCellValue(StockNameColumn), price);
             ClassFactory.MainFormDbLogicHelper.InsertMiniCostValue(SystemModel.TableInfo.HallMiniCostValue, this, SystemModel);
+        }
+
+        /// <summary>
+        /// 新增一行: 一份 stockName, 单价 price, 未送厨 (票状态 0, 打印 0 次)。
+        /// </summary>
+        internal void AddSaleLine(int stockID, object stockName, double price)
+        {
+            gridView1.AddNewRow();
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Price, price);
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Qte, 1);
+            gridView1.SetFocusedRowCellValue(Table_Code, SystemModel.TableInfo.TableCode);
+            gridView1.SetFocusedRowCellValue(Stock_NameColumn, stockName);
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_StockIDColumn, stockID);
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Discout, 0);
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Total, price);
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_TotalFinal, price);
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_CommandDate, new MySql.Data.Types.MySqlDateTime(DateTime.Now));
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Oprator, SystemModel.CurrentUser_ID);
+            gridView1.SetFocusedRowCellValue(User_Name, SystemModel.CurrentUser_Name);
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_TicketStatus, 0);
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_StockStatus, 1);
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_PrintTimes, 0);
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Note, "");
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_DeleteNote, "");
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_AssistantText, "");
+            gridView1.SetFocusedRowCellValue(SaleCommandDetaille_AssistantFlag, 0);
+            gridView1.UpdateCurrentRow();
         }
 
         /// <summary>

@@ -128,21 +128,8 @@ namespace CoreLib.DataApiLayer.ShareClass
             }
             if (row < 0)
             {
-                view.AddNewRow();
-                row = view.FocusedRowHandle;
-                view.SetRowCellValue(row, form.SaleCommandDetaille_StockIDColumn, MiniCostStockID);
-                view.SetRowCellValue(row, form.Stock_NameColumn, MiniCostStockName);
-                view.SetRowCellValue(row, form.Table_Code, model.TableInfo.TableCode);
-                view.SetRowCellValue(row, form.SaleCommandDetaille_Qte, 1);
-                view.SetRowCellValue(row, form.SaleCommandDetaille_Discout, 0);
-                view.SetRowCellValue(row, form.SaleCommandDetaille_CommandDate, new MySql.Data.Types.MySqlDateTime(DateTime.Now));
-                view.SetRowCellValue(row, form.SaleCommandDetaille_Oprator, model.CurrentUser_ID);
-                view.SetRowCellValue(row, form.User_Name, model.CurrentUser_Name);
-                view.SetRowCellValue(row, form.SaleCommandDetaille_TicketStatus, 0);
-                view.SetRowCellValue(row, form.SaleCommandDetaille_StockStatus, 1);
-                view.SetRowCellValue(row, form.SaleCommandDetaille_PrintTimes, 0);
-                view.SetRowCellValue(row, form.SaleCommandDetaille_Note, "");
-                view.SetRowCellValue(row, form.SaleCommandDetaille_DeleteNote, "");
+                form.AddSaleLine(MiniCostStockID, MiniCostStockName, diff);
+                return;
             }
             view.SetRowCellValue(row, form.SaleCommandDetaille_Price, diff);
             view.SetRowCellValue(row, form.SaleCommandDetaille_Total, diff);
