@@ -36,19 +36,6 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
         }
 
         #region 数据
-        /// <summary>
-        /// Own connection whose dates are DateTime (zero dates as MinValue), shown in a format MySQL reads back.
-        /// </summary>
-        private MySqlConnection OpenConnection()
-        {
-            MySqlConnectionStringBuilder b = new MySqlConnectionStringBuilder(MYSqlDBHelper.UserInstance.ConnectionString);
-            b.AllowZeroDateTime = false;
-            b.ConvertZeroDateTime = true;
-            MySqlConnection conn = new MySqlConnection(b.ConnectionString);
-            conn.Open();
-            return conn;
-        }
-
         private string KeyColumn
         {
             get { return TableName + "_ID"; }
@@ -57,7 +44,7 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
         private void LoadData()
         {
             DataTable typed = new DataTable(TableName);
-            using (MySqlConnection conn = OpenConnection())
+            using (MySqlConnection conn = MYSqlDBHelper.UserInstance.OpenDateTimeConnection())
             {
                 MySqlCommand cmd = new MySqlCommand("SELECT * FROM `" + TableName + "`" + (FilterColumn == null ? "" : " WHERE `" + FilterColumn + "`=@filter"), conn);
                 cmd.Parameters.AddWithValue("@filter", FilterValue);
@@ -176,7 +163,7 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
             DataTable changes = EditTable.GetChanges();
             if (changes == null)
                 return;
-            using (MySqlConnection conn = OpenConnection())
+            using (MySqlConnection conn = MYSqlDBHelper.UserInstance.OpenDateTimeConnection())
             {
                 MySqlTransaction tran = conn.BeginTransaction();
                 try

@@ -49,6 +49,19 @@ namespace CoreLib.DataApiLayer.CommonClass
         }
 
         /// <summary>
+        /// A connection whose dates read as DateTime (zero dates as MinValue), not MySqlDateTime.
+        /// </summary>
+        public MySqlConnection OpenDateTimeConnection()
+        {
+            MySqlConnectionStringBuilder b = new MySqlConnectionStringBuilder(ConnectionString);
+            b.AllowZeroDateTime = false;
+            b.ConvertZeroDateTime = true;
+            MySqlConnection conn = new MySqlConnection(b.ConnectionString);
+            conn.Open();
+            return conn;
+        }
+
+        /// <summary>
         /// Opens a connection and begins a transaction on it; the caller commits. sql is left as it is.
         /// </summary>
         public MySqlTransaction OpenSqlTran(ref string sql)

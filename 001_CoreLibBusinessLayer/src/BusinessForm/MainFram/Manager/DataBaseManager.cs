@@ -31,14 +31,10 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram.Manager
         #region 数据导出
         public static void ExportDb(string fileName)
         {
-            // Dates as DateTime (not MySqlDateTime), so the XML holds plain values.
-            MySqlConnectionStringBuilder b = new MySqlConnectionStringBuilder(MYSqlDBHelper.UserInstance.ConnectionString);
-            b.AllowZeroDateTime = false;
-            b.ConvertZeroDateTime = true;
             DataSet ds = new DataSet("SASData");
-            using (MySqlConnection conn = new MySqlConnection(b.ConnectionString))
+            // Dates as DateTime (not MySqlDateTime), so the XML holds plain values.
+            using (MySqlConnection conn = MYSqlDBHelper.UserInstance.OpenDateTimeConnection())
             {
-                conn.Open();
                 foreach (string name in TableNames())
                     new MySqlDataAdapter("SELECT * FROM `" + name + "`", conn).Fill(ds, name);
             }
