@@ -565,7 +565,7 @@ namespace CoreLib.BusinessLayer.BusinessParentForm
                 return null;
             }
             object audit = Db.ExecuteScalar(SqlMap.Get("Bille_IsAudit"), new MySqlParameter("@id", bille["Bille_ID"]));
-            if (auditedMessage != null && audit != null && audit != DBNull.Value && Convert.ToInt32(audit) == 1)
+            if (audit != null && audit != DBNull.Value && Convert.ToInt32(audit) == 1)
             {
                 Warn(auditedMessage);
                 return null;

@@ -15,7 +15,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
         #region 通用编辑
         private void Edit(string table, string filterColumn = null, object filterValue = null)
         {
-            using (TableEditForm form = filterColumn == null ? new TableEditForm(table) : new TableEditForm(table, filterColumn, filterValue))
+            using (TableEditForm form = new TableEditForm(table, filterColumn, filterValue))
                 form.ShowDialog(this);
         }
 
