@@ -24,11 +24,7 @@ namespace Tests
         {
             return Sql("SELECT IFNULL(SUM(d.BilleDetaille_Qte * d.BilleDetaille_StockType), 0) FROM BilleDetaille d JOIN Stock s ON s.Stock_ID = d.BilleDetaille_StockID WHERE s.Stock_Code = '" + code + "'");
         }
-        static T Get<T>(Form f, string name)
-        {
-            return (T)typeof(FormBilleSAS).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
-        static void Click(Form f, string button) { Get<Button>(f, button).PerformClick(); }
+        static void Click(Form f, string button) { f.Field<Button>(button).PerformClick(); }
 
         BilleForm form;
 
@@ -64,8 +60,8 @@ namespace Tests
 
         void Pick(string view, string edit)
         {
-            Get<GridView>(form, view).FocusedRowHandle = 0;
-            Get<DevExpress.XtraEditors.PopupContainerEdit>(form, edit).ClosePopup();
+            form.Field<GridView>(view).FocusedRowHandle = 0;
+            form.Field<DevExpress.XtraEditors.PopupContainerEdit>(edit).ClosePopup();
         }
 
         void Scan(string code)
@@ -77,13 +73,12 @@ namespace Tests
             ((Button)input.Controls["OkBtn"]).PerformClick();
         }
 
-        GridView Lines { get { return Get<GridView>(form, "BilleDetailleView"); } }
+        GridView Lines { get { return form.Field<GridView>("BilleDetailleView"); } }
 
-        /// <summary>Runs act on the dialog of type T once it is shown (inside its modal loop), then closes it.</summary>
         void ListTab()
         {
-            var tabs = Get<DevExpress.XtraTab.XtraTabControl>(form, "BilleTabControl");
-            tabs.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, "ListTabPage");
+            var tabs = form.Field<DevExpress.XtraTab.XtraTabControl>("BilleTabControl");
+            tabs.SelectedTabPage = form.Field<DevExpress.XtraTab.XtraTabPage>("ListTabPage");
             Application.DoEvents();
         }
 
@@ -127,7 +122,7 @@ namespace Tests
             Click(form, "SaveBtn");
             StringAssert.Contains("金额", MessageBoxEx.LastText);
             Assert.AreEqual(0, Sql("SELECT COUNT(*) FROM Bille"));
-            Get<DevExpress.XtraEditors.TextEdit>(form, "AlreadyPayeText").EditValue = 50m;
+            form.Field<DevExpress.XtraEditors.TextEdit>("AlreadyPayeText").EditValue = 50m;
             Click(form, "SaveBtn");
             Assert.AreEqual(50, Sql("SELECT Bille_AlreadyPay FROM Bille WHERE Bille_Type = 15 AND Bille_SupplierID = 1"));
         }
@@ -138,7 +133,7 @@ namespace Tests
             Db.ExecuteNonQuery("INSERT INTO Shops (Shops_Name, Shops_Adress) VALUES ('一号店', '中山路1号')");
             Db.ExecuteNonQuery("INSERT INTO PrintModel (PrintModel_BilleType, PrintModel_Title, PrintModel_Footer) VALUES (1, '采购单', '谢谢')");
             Bill(1, true, true, "A001");
-            var link = Get<DevExpress.XtraPrinting.PrintableComponentLink>(form, "printableComponentLink1");
+            var link = form.Field<DevExpress.XtraPrinting.PrintableComponentLink>("printableComponentLink1");
             DevExpress.XtraPrinting.PrintableComponentLink.PreviewHook = l => { };
             try { Click(form, "PrintBilleBtn"); }
             finally { DevExpress.XtraPrinting.PrintableComponentLink.PreviewHook = null; }
@@ -166,7 +161,7 @@ namespace Tests
             Bill(1, true, true, "A001", "B002");
             Click(form, "SaveBtn");
             ListTab();
-            Assert.AreEqual(2, Get<GridView>(form, "gridView2").RowCount);
+            Assert.AreEqual(2, form.Field<GridView>("gridView2").RowCount);
             Click(form, "EditBilleButton");
             Lines.FocusedRowHandle = 1;
             Click(form, "DeleteStock");
@@ -217,7 +212,7 @@ namespace Tests
             string shown = null;
             Dialogs.WhenShown<TableEditForm>(f =>
             {
-                GridView view = (GridView)typeof(TableEditForm).GetField("EditView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                GridView view = f.Field<GridView>("EditView");
                 shown = view.RowCount + " " + view.GetRowCellValue(0, "Stock_Code");
             });
             Click(form, "EditStockBtn");
@@ -235,7 +230,7 @@ namespace Tests
                 foreach (string name in ("CgRkBtn StockOutBtn StockSaleBtn PosSaleBtn PosSaleDownButton StockReturnBtn XsHHDownButton DbrkbarButtonItem DbckbarButtonItem "
                     + "PybarButtonItem pkbarButtonItem CFbarButtonItem HBButtonItem YsDownButton YfDownButton SKDownButton khhkBtn khhkmxBtn fkDownButton GhsfkBtn").Split(' '))
                 {
-                    object item = typeof(SASMainform).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                    object item = main.Field<object>(name);
                     if (item is Button) // a button on a hidden tab page: its click as the page shows it
                         typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { EventArgs.Empty });
                     else

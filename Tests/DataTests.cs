@@ -80,7 +80,7 @@ namespace Tests
             {
                 main.Show();
                 if (act != null) Dialogs.WhenShown(act);
-                ((BarButtonItem)typeof(SASMainform).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+                main.Field<BarButtonItem>(item).PerformClick();
             }
         }
 

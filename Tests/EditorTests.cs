@@ -165,10 +165,9 @@ namespace Tests
             using (SASMainform main = new SASMainform())
             {
                 main.Show();
-                Func<string, BarItem> item = n => (BarItem)typeof(SASMainform).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
-                Assert.IsFalse(item("StockbarButtonItem").Enabled);
-                Assert.IsTrue(item("UserbarButtonItem").Enabled);
-                Assert.AreEqual("Shops,StoreHouse,Payment,StockClass,Stock", OpenedEditors(() => item("GuidButtonItem").PerformClick()));
+                Assert.IsFalse(main.Field<BarItem>("StockbarButtonItem").Enabled);
+                Assert.IsTrue(main.Field<BarItem>("UserbarButtonItem").Enabled);
+                Assert.AreEqual("Shops,StoreHouse,Payment,StockClass,Stock", OpenedEditors(() => main.Field<BarItem>("GuidButtonItem").PerformClick()));
             }
         }
 

@@ -37,25 +37,19 @@ namespace Tests
             form.Dispose();
         }
 
-        T Field<T>(string name)
-        {
-            return (T)typeof(SASMainform).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        /// <summary>Runs <paramref name="act"/> on the dialog of type T once it is shown (inside its modal loop).</summary>
         [Test]
         public void MainWindowShowsUserAndGroupAndPageMenus()
         {
-            Assert.AreEqual("当前操作组：系统管理组", Field<BarStaticItem>("DepartmentStatusBar").Caption);
-            Assert.AreEqual("当前操作员：系统管理员", Field<BarStaticItem>("SystemUserStatusText").Caption);
-            Assert.AreEqual("日始操作还没有进行", Field<BarStaticItem>("BeginSaleStatusText").Caption);
-            Assert.IsTrue(Field<LabelControl>("IsRegesterText").Visible);
+            Assert.AreEqual("当前操作组：系统管理组", form.Field<BarStaticItem>("DepartmentStatusBar").Caption);
+            Assert.AreEqual("当前操作员：系统管理员", form.Field<BarStaticItem>("SystemUserStatusText").Caption);
+            Assert.AreEqual("日始操作还没有进行", form.Field<BarStaticItem>("BeginSaleStatusText").Caption);
+            Assert.IsTrue(form.Field<LabelControl>("IsRegesterText").Visible);
 
-            Field<XtraTabControl>("SASMainMenu").SelectedTabPage = Field<XtraTabPage>("xtraTabPage2");
-            Field<XtraTabControl>("SASMainMenu").SelectedTabPage = Field<XtraTabPage>("xtraTabPage3");
+            form.Field<XtraTabControl>("SASMainMenu").SelectedTabPage = form.Field<XtraTabPage>("xtraTabPage2");
+            form.Field<XtraTabControl>("SASMainMenu").SelectedTabPage = form.Field<XtraTabPage>("xtraTabPage3");
             Application.DoEvents();
-            Assert.AreEqual("库存管理", Field<GroupControl>("groupControl1").Text);
-            DropDownButton btn = Field<DropDownButton>("KCTZBtn");
+            Assert.AreEqual("库存管理", form.Field<GroupControl>("groupControl1").Text);
+            DropDownButton btn = form.Field<DropDownButton>("KCTZBtn");
             btn.PerformClick();
             Assert.IsTrue(((PopupMenu)btn.DropDownControl).Visible);
             ((PopupMenu)btn.DropDownControl).HidePopup();
@@ -72,10 +66,10 @@ namespace Tests
                 f.PwdText.Text = "pw";
                 f.LoginBtn.PerformClick();
             });
-            Field<BarButtonItem>("RelogoinBtn").PerformClick();
-            Assert.AreEqual("当前操作组：收银组", Field<BarStaticItem>("DepartmentStatusBar").Caption);
-            Assert.AreEqual("当前操作员：张三", Field<BarStaticItem>("SystemUserStatusText").Caption);
-            Assert.AreEqual("日始操作已经进行", Field<BarStaticItem>("BeginSaleStatusText").Caption);
+            form.Field<BarButtonItem>("RelogoinBtn").PerformClick();
+            Assert.AreEqual("当前操作组：收银组", form.Field<BarStaticItem>("DepartmentStatusBar").Caption);
+            Assert.AreEqual("当前操作员：张三", form.Field<BarStaticItem>("SystemUserStatusText").Caption);
+            Assert.AreEqual("日始操作已经进行", form.Field<BarStaticItem>("BeginSaleStatusText").Caption);
         }
 
         [Test]
@@ -83,7 +77,7 @@ namespace Tests
         {
             string text = null;
             Dialogs.WhenShown<AboutForm>(f => text = f.ProductLabel.Text + " " + f.VersionLabel.Text);
-            Field<BarButtonItem>("AboutBtn").PerformClick();
+            form.Field<BarButtonItem>("AboutBtn").PerformClick();
             Assert.AreEqual("乾坤袋进销存软件 版本：V2011", text);
         }
 
@@ -97,10 +91,10 @@ namespace Tests
                 f.RegisterBtn.PerformClick();
                 stayed = f.Visible && f.DialogResult != DialogResult.OK;
             });
-            Field<BarButtonItem>("UserLicenceButtonItem").PerformClick();
+            form.Field<BarButtonItem>("UserLicenceButtonItem").PerformClick();
             Assert.IsTrue(stayed);
             Assert.AreEqual("注册码无效，注册失败！", MessageBoxEx.LastText);
-            Assert.IsTrue(Field<LabelControl>("IsRegesterText").Visible);
+            Assert.IsTrue(form.Field<LabelControl>("IsRegesterText").Visible);
         }
     }
 }

@@ -137,11 +137,10 @@ INSERT INTO ReceivedPay (ReceivedPay_ClientID, ReceivedPay_Date, ReceivedPay_Tot
             Assert.IsTrue(LoginForm.Login("admin", "admin"));
             using (SASMainform main = new SASMainform())
             {
-                Func<string, object> field = n => typeof(SASMainform).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
                 main.Show();
-                ((BarButtonItem)field("StockAlarmButtonItem")).PerformClick();
-                ((XtraTabControl)field("SASMainMenu")).SelectedTabPage = (XtraTabPage)field("YsYfPage");
-                ((DropDownButton)field("VerfifyYsYFDownButton")).PerformClick();
+                main.Field<BarButtonItem>("StockAlarmButtonItem").PerformClick();
+                main.Field<XtraTabControl>("SASMainMenu").SelectedTabPage = main.Field<XtraTabPage>("YsYfPage");
+                main.Field<DropDownButton>("VerfifyYsYFDownButton").PerformClick();
                 ReportForm[] forms = Application.OpenForms.OfType<ReportForm>().ToArray();
                 Dictionary<string, string> column = new Dictionary<string, string> { { "库存报警", "Stock_AlarmQte" }, { "账款核销", "应收金额" } };
                 CollectionAssert.AreEquivalent(column.Keys, forms.Select(f => f.Text));

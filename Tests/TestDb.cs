@@ -49,6 +49,19 @@ namespace Tests
         }
     }
 
+    internal static class Fields
+    {
+        /// <summary>The private field name (a control) of owner, declared in its class or a base class.</summary>
+        public static T Field<T>(this object owner, string name)
+        {
+            for (Type t = owner.GetType(); ; t = t.BaseType)
+            {
+                System.Reflection.FieldInfo f = t.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+        }
+    }
+
     internal static class TestContext
     {
         public static string Dir { get { return Path.GetDirectoryName(typeof(TestDb).Assembly.Location); } }
