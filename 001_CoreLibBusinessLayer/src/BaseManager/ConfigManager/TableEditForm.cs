@@ -147,10 +147,6 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
                 return;
             if (MessageBoxEx.Show("确定要删除当前记录吗?", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
                 return;
-            // Mono's CurrencyManager keeps its position past the end when the current last row goes: focus the row above first
-            int handle = EditView.FocusedRowHandle;
-            if (handle > 0 && handle == EditView.RowCount - 1)
-                EditView.FocusedRowHandle = handle - 1;
             row.Delete();
         }
 
