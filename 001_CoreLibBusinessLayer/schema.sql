@@ -234,7 +234,7 @@ CREATE TABLE IF NOT EXISTS `Document` (
   `Document_Note` TEXT
 );
 
--- 单据: Bille_Type 1..15 (see JOBS), Bille_Audit 1 = audited
+-- 单据: Bille_Type 1..15 (BilleTypes.cs), Bille_Audit 1 = audited
 CREATE TABLE IF NOT EXISTS `Bille` (
   `Bille_ID` INT AUTO_INCREMENT PRIMARY KEY,
   `Bille_Code` VARCHAR(50),
