@@ -2,8 +2,6 @@ using System;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
-
 namespace CoreLib.DataApiLayer.ShareClass
 {
     /// <summary>
