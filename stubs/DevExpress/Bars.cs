@@ -10,16 +10,11 @@ namespace DevExpress.XtraBars
 {
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public partial class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
-        public BarItem Item { get; }
-        public BarItemLink Link { get; }
-    }
+    public partial class ItemClickEventArgs : EventArgs { }
 
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-    public enum BarItemLinkAlignment { Default, Left, Right }
-    public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph, CaptionInMenu }
+    public enum BarItemVisibility { Always, Never }
+    public enum BarItemLinkAlignment { Default, Right }
+    public enum BarItemPaintStyle { Caption }
 
     public partial class BarItem : Component
     {
@@ -43,14 +38,12 @@ namespace DevExpress.XtraBars
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; Changed?.Invoke(this, EventArgs.Empty); } }
 
         /// <summary>Raises ItemClick as a click on the item would (nothing when the item is disabled).</summary>
-        public void PerformClick() { PerformClick(null); }
-
-        internal void PerformClick(BarItemLink link)
+        public void PerformClick()
         {
-            if (Enabled) ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
+            if (Enabled) ItemClick?.Invoke(this, new ItemClickEventArgs());
         }
 
-        internal bool Shown { get { return visibility != BarItemVisibility.Never && visibility != BarItemVisibility.OnlyInCustomizing; } }
+        internal bool Shown { get { return visibility != BarItemVisibility.Never; } }
     }
 
     public partial class BarButtonItem : BarItem { }
@@ -101,7 +94,6 @@ namespace DevExpress.XtraBars
     public partial class PopupMenu : Component, ISupportInitialize
     {
         ContextMenuStrip menu;
-        public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
 
         public string Name { get; set; }

@@ -13,15 +13,14 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Ellipsis, Combo }
+    public enum ButtonPredefines { Combo }
     public enum BorderStyles { Default, NoBorder }
     public enum TextEditStyles { Standard, DisableTextEditor }
 
     public partial class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public partial class EditorButtonCollection : Collection<EditorButton>
@@ -83,7 +82,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        public RepositoryItemComboBox() : this(new ComboBox()) { }
         internal RepositoryItemComboBox(ComboBox owner) { Items = owner.Items; }
         public ComboBox.ObjectCollection Items { get; }
     }
@@ -140,13 +138,12 @@ namespace DevExpress.XtraEditors
         public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
         public object StyleController { get; set; }
         public bool EnterMoveNextControl { get; set; }
-        public event EventHandler EditValueChanged;
 
         /// <summary>The value; shown through Properties.DisplayFormat. Typed text becomes the value (a decimal under a numeric mask).</summary>
         public object EditValue
         {
             get { return editValue; }
-            set { setting = true; editValue = value; Text = Properties.DisplayFormat.Format(value); setting = false; EditValueChanged?.Invoke(this, EventArgs.Empty); }
+            set { setting = true; editValue = value; Text = Properties.DisplayFormat.Format(value); setting = false; }
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -154,7 +151,6 @@ namespace DevExpress.XtraEditors
             base.OnTextChanged(e);
             if (setting) return;
             editValue = Properties.Mask.MaskType == MaskType.Numeric ? (object)ParseNumber(Text) : Text;
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         static decimal ParseNumber(string s)
@@ -181,8 +177,6 @@ namespace DevExpress.XtraEditors
 
     public partial class ComboBoxEdit : ComboBox
     {
-        object loose;
-
         public ComboBoxEdit()
         {
             Properties = new RepositoryItemComboBox(this);
@@ -192,22 +186,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemComboBox Properties { get; }
         public object StyleController { get; set; }
         public bool EnterMoveNextControl { get; set; }
-        public event EventHandler EditValueChanged;
-
-        /// <summary>The selected item; a value not in Items is kept (and shown as text when the text is editable).</summary>
-        public object EditValue
-        {
-            get { return SelectedIndex >= 0 ? SelectedItem : DropDownStyle == ComboBoxStyle.DropDownList ? loose : Text; }
-            set
-            {
-                loose = value;
-                if (value != null && Items.Contains(value)) SelectedItem = value;
-                else { SelectedIndex = -1; if (DropDownStyle != ComboBoxStyle.DropDownList) Text = value == null ? "" : value.ToString(); }
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
@@ -221,7 +199,6 @@ namespace DevExpress.XtraEditors
         public DateEdit() { Format = DateTimePickerFormat.Short; }
         public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
         public object StyleController { get; set; }
-        public event EventHandler EditValueChanged;
         public DateTime DateTime { get { return Value; } set { Value = value; } }
 
         public object EditValue
@@ -234,8 +211,6 @@ namespace DevExpress.XtraEditors
                 else if (value != null && DateTime.TryParse(value.ToString(), out d)) Value = d;
             }
         }
-
-        protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
     }
 
     /// <summary>A drop-down list over Properties.DataSource: shows DisplayMember, EditValue is the ValueMember.</summary>
@@ -252,7 +227,6 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemLookUpEdit Properties { get; } = new RepositoryItemLookUpEdit();
         public object StyleController { get; set; }
-        public event EventHandler EditValueChanged;
 
         void Bind()
         {
@@ -293,7 +267,7 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get { return value; }
-            set { this.value = value; ShowValue(); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+            set { this.value = value; ShowValue(); }
         }
 
         protected override void OnSelectedValueChanged(EventArgs e)
@@ -301,7 +275,6 @@ namespace DevExpress.XtraEditors
             base.OnSelectedValueChanged(e);
             if (quiet || SelectedIndex < 0 || SelectedValue == null || Equals(SelectedValue, value)) return;
             value = SelectedValue;
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 

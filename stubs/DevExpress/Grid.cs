@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress suite (no registry serves it): DevExpress.XtraGrid. A GridControl hosts a real
-// DataGridView bound to the DataSource (DataTable, DataView, or DataSet + DataMember); its GridView holds the
+// DataGridView bound to the DataSource (DataTable, DataView, or a DataSet's first table); its GridView holds the
 // columns and works on the rows by row handle (= index in the bound DataView), with or without a window.
 using System;
 using System.Collections.Generic;
@@ -19,7 +19,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public enum FormatConditionEnum { None, Equal, Less, Greater }
+    public enum FormatConditionEnum { None, Less }
 
     /// <summary>Colours the cells (or the whole row) whose Column value compares to Value1 as Condition says.</summary>
     public partial class StyleFormatCondition
@@ -37,7 +37,7 @@ namespace DevExpress.XtraGrid
             int c = decimal.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out a)
                 && decimal.TryParse(Convert.ToString(Value1, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out b)
                 ? a.CompareTo(b) : string.CompareOrdinal(v.ToString(), Value1.ToString());
-            return Condition == FormatConditionEnum.Equal ? c == 0 : Condition == FormatConditionEnum.Less ? c < 0 : c > 0;
+            return c < 0;
         }
     }
 
@@ -63,7 +63,6 @@ namespace DevExpress.XtraGrid
         internal bool Initializing;
         BaseView mainView;
         object dataSource;
-        string dataMember;
 
         public GridControl()
         {
@@ -84,16 +83,14 @@ namespace DevExpress.XtraGrid
         public BaseViewCollection ViewCollection { get; } = new BaseViewCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public object DataSource { get { return dataSource; } set { dataSource = value; (mainView as GridView)?.Bind(); } }
-        public string DataMember { get { return dataMember; } set { dataMember = value; (mainView as GridView)?.Bind(); } }
 
-        public void BeginUpdate() { (mainView as GridView)?.BeginUpdate(); }
         public void EndUpdate() { (mainView as GridView)?.EndUpdate(); }
 
         internal DataView ResolveData()
         {
             object src = dataSource;
             var ds = src as DataSet;
-            if (ds != null) src = string.IsNullOrEmpty(dataMember) ? (ds.Tables.Count > 0 ? ds.Tables[0] : null) : ds.Tables[dataMember];
+            if (ds != null) src = ds.Tables.Count > 0 ? ds.Tables[0] : null;
             var t = src as DataTable;
             return t != null ? t.DefaultView : src as DataView;
         }
@@ -122,22 +119,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
-    public partial class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
-    }
-
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
-
-    public partial class CellValueChangedEventArgs : EventArgs
-    {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object Value { get; }
-    }
+    public partial class FocusedRowChangedEventArgs : EventArgs { }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -148,21 +130,17 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public string DisplayText { get; set; }
         public bool IsRowIndicator { get; internal set; }
-        public int ImageIndex { get; set; } = -1;
     }
 
     public partial class RowIndicatorCustomDrawEventArgs : EventArgs
     {
-        internal RowIndicatorCustomDrawEventArgs(Graphics g, Rectangle bounds, int rowHandle)
+        internal RowIndicatorCustomDrawEventArgs(int rowHandle)
         {
-            Graphics = g; Bounds = bounds; RowHandle = rowHandle;
+            RowHandle = rowHandle;
             Info = new IndicatorObjectInfoArgs { IsRowIndicator = rowHandle >= 0 };
         }
-        public Graphics Graphics { get; }
-        public Rectangle Bounds { get; }
         public int RowHandle { get; }
         public IndicatorObjectInfoArgs Info { get; }
-        public bool Handled { get; set; }
     }
 
     public partial class GridViewAppearances
@@ -234,7 +212,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
-        public event CellValueChangedEventHandler CellValueChanged;
         /// <summary>A double click on a row (the row is focused first).</summary>
         public event EventHandler DoubleClick;
 
@@ -269,7 +246,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     try { g.CurrentCell = g.Rows[handle].Cells[col.Index]; } catch (InvalidOperationException) { } finally { syncing = false; }
                 }
             }
-            if (prev != handle || always) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+            if (prev != handle || always) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
         }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
@@ -289,7 +266,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (rowHandle < 0 || rowHandle >= d.Count || string.IsNullOrEmpty(fieldName)) return;
             if (!d.Table.Columns.Contains(fieldName)) d.Table.Columns.Add(fieldName, typeof(object));
             d[rowHandle].Row[fieldName] = value ?? DBNull.Value;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns[fieldName], value));
         }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { SetRowCellValue(rowHandle, column?.FieldName, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focused, fieldName, value); }
@@ -324,17 +300,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g != null && g.DataSource != null && g.BindingContext != null) (g.BindingContext[g.DataSource] as CurrencyManager)?.EndCurrentEdit();
         }
 
-        public void RefreshData() { Bind(); }
         public void BeginUpdate() { updates++; }
         public void EndUpdate() { if (updates > 0) updates--; LayoutChanged(); }
-
-        /// <summary>Test hook: raises CustomDrawRowIndicator for a row as painting would and returns the text the handler set.</summary>
-        public string GetRowIndicatorText(int rowHandle)
-        {
-            var e = new RowIndicatorCustomDrawEventArgs(null, Rectangle.Empty, rowHandle);
-            CustomDrawRowIndicator?.Invoke(this, e);
-            return e.Info.DisplayText;
-        }
         #endregion
 
         #region binding and drawing
@@ -358,7 +325,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             g.CellPainting += OnCellPainting;
             g.CellBeginEdit += (s, e) => { var c = g.Columns[e.ColumnIndex].Tag as GridColumn; e.Cancel = !OptionsBehavior.Editable || (c != null && !c.OptionsColumn.AllowEdit); };
-            g.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) { var c = g.Columns[e.ColumnIndex].Tag as GridColumn; CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, c == null ? null : GetRowCellValue(e.RowIndex, c))); } };
             g.CellDoubleClick += (s, e) => { if (e.RowIndex < 0 || gc.MainView != this) return; Focus(e.RowIndex, false); DoubleClick?.Invoke(this, EventArgs.Empty); };
             gc.Footer.Paint += OnFooterPaint;
             Bind();
@@ -463,9 +429,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.ColumnIndex != -1 || e.RowIndex < 0 || CustomDrawRowIndicator == null || GridControl?.MainView != this) return;
-            var a = new RowIndicatorCustomDrawEventArgs(e.Graphics, e.CellBounds, e.RowIndex);
+            var a = new RowIndicatorCustomDrawEventArgs(e.RowIndex);
             CustomDrawRowIndicator(this, a);
-            if (a.Handled || a.Info.DisplayText == null) { e.Handled = a.Handled; return; }
+            if (a.Info.DisplayText == null) return;
             e.PaintBackground(e.ClipBounds, false);
             TextRenderer.DrawText(e.Graphics, a.Info.DisplayText, ((DataGridView)sender).Font, e.CellBounds, Color.Black, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             e.Handled = true;
@@ -503,7 +469,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle { None, Left, Right }
+    public enum FixedStyle { Right }
 
     public partial class OptionsColumn
     {

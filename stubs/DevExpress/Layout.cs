@@ -10,13 +10,13 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never }
 }
 
 namespace DevExpress.XtraLayout
 {
-    public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public enum TextAlignModeItem { AutoSize }
+    public enum SizeConstraintsType { Custom }
 
     public partial class BaseLayoutItem : Component, ISupportInitialize
     {
@@ -36,7 +36,7 @@ namespace DevExpress.XtraLayout
         public string Text { get { return text; } set { text = value ?? ""; Changed(); } }
         public bool TextVisible { get { return textVisible; } set { textVisible = value; Changed(); } }
         public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Changed(); } }
-        internal bool Shown { get { return visibility != LayoutVisibility.Never && visibility != LayoutVisibility.OnlyInCustomization; } }
+        internal bool Shown { get { return visibility != LayoutVisibility.Never; } }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }

@@ -32,17 +32,13 @@ namespace DevExpress.XtraPrinting
     public partial class PageArea
     {
         public StringCollection Content { get; } = new StringCollection();
-        public Font Font { get; set; }
     }
-
-    public partial class PageHeaderArea : PageArea { }
-    public partial class PageFooterArea : PageArea { }
 
     /// <summary>Lines printed above (Header.Content) and below (Footer.Content) the component.</summary>
     public partial class PageHeaderFooter
     {
-        public PageHeaderArea Header { get; } = new PageHeaderArea();
-        public PageFooterArea Footer { get; } = new PageFooterArea();
+        public PageArea Header { get; } = new PageArea();
+        public PageArea Footer { get; } = new PageArea();
     }
 
     public partial class PrintableComponentLink : Component
@@ -78,7 +74,7 @@ namespace DevExpress.XtraPrinting
         /// <summary>Draws the lines from <paramref name="next"/> on one page; false when none are left.</summary>
         bool DrawPage(Graphics g, Rectangle bounds, ref int next)
         {
-            var font = PageHeaderFooter?.Header.Font ?? SystemFonts.DefaultFont;
+            var font = SystemFonts.DefaultFont;
             float y = bounds.Top, h = font.GetHeight(g) + 2;
             while (next < LastPrintedLines.Count && y + h <= bounds.Bottom)
             {

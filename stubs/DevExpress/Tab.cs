@@ -7,8 +7,8 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum TabOrientation { Default, Horizontal, Vertical }
+    public enum TabHeaderLocation { Top, Left }
+    public enum TabOrientation { Horizontal }
 
     public partial class PageAppearance
     {
@@ -22,7 +22,6 @@ namespace DevExpress.XtraTab
         ImageCollection images;
         TabHeaderLocation headerLocation;
         int pageWidth;
-        DefaultBoolean showTabHeader = DefaultBoolean.Default;
 
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public TabOrientation HeaderOrientation { get; set; }
@@ -34,9 +33,8 @@ namespace DevExpress.XtraTab
             set
             {
                 headerLocation = value;
-                Alignment = value == TabHeaderLocation.Left ? TabAlignment.Left : value == TabHeaderLocation.Right ? TabAlignment.Right
-                    : value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : TabAlignment.Top;
-                Multiline = Alignment == TabAlignment.Left || Alignment == TabAlignment.Right;
+                Alignment = value == TabHeaderLocation.Left ? TabAlignment.Left : TabAlignment.Top;
+                Multiline = Alignment == TabAlignment.Left;
                 if (!Multiline) return;
                 // side headers: fixed size, captions drawn horizontally
                 DrawMode = TabDrawMode.OwnerDrawFixed;
@@ -58,12 +56,7 @@ namespace DevExpress.XtraTab
             TextRenderer.DrawText(e.Graphics, page.Text, font, r, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
 
-        /// <summary>False hides the page headers (the pages stay).</summary>
-        public DefaultBoolean ShowTabHeader
-        {
-            get { return showTabHeader; }
-            set { showTabHeader = value; if (value == DefaultBoolean.False) { Appearance = TabAppearance.FlatButtons; ItemSize = new Size(0, 1); SizeMode = TabSizeMode.Fixed; } }
-        }
+        public DefaultBoolean ShowTabHeader { get; set; }
 
         /// <summary>The page images (by XtraTabPage.ImageIndex).</summary>
         public ImageCollection Images

@@ -10,8 +10,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum DefaultBoolean { True }
+    public enum FormatType { None, Numeric, DateTime }
 
     /// <summary>Display format: "c2", "yyyy-MM-dd" or a composite "合计{0:C2}".</summary>
     public partial class FormatInfo
@@ -83,7 +83,6 @@ namespace DevExpress.Utils
         public ImageCollection(IContainer container) : this() { container?.Add(this); }
 
         public Size ImageSize { get; set; } = new Size(16, 16);
-        public Color TransparentColor { get; set; }
         public Images Images { get; }
 
         /// <summary>Takes an ImageCollectionStreamer or an ImageListStreamer; null or anything else adds nothing.</summary>
@@ -99,7 +98,6 @@ namespace DevExpress.Utils
             }
         }
 
-        public void AddImage(Image image) { Images.Add(image); }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }
