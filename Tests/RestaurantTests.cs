@@ -81,6 +81,14 @@ namespace Tests
         }
 
         [Test]
+        public void SavingWithoutATableWritesNoOrder()
+        {
+            form.SaveBtn.PerformClick();
+            Assert.AreEqual("请先选台！", MessageBoxEx.LastText);
+            Assert.AreEqual(0L, Db.ExecuteScalar("SELECT COUNT(*) FROM SaleCommand"));
+        }
+
+        [Test]
         public void AnUnsentDishIsDeletedAfterConfirmation()
         {
             form.OpenTable(1);

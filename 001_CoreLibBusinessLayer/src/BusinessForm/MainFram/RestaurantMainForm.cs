@@ -441,13 +441,21 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             f.Dispose();
         }
 
+        /// <summary>
+        /// 未选台时提示并返回 false。
+        /// </summary>
+        private bool TableChosen()
+        {
+            if (SystemModel.TableInfo.TableID > 0)
+                return true;
+            MessageBoxEx.Show("请先选台！", "注意", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
+        }
+
         private void AddStockBtn_Click(object sender, EventArgs e)
         {
-            if (SystemModel.TableInfo.TableID <= 0)
-            {
-                MessageBoxEx.Show("请先选台！", "注意", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            if (!TableChosen())
                 return;
-            }
             if (stockView.FocusedRowHandle < 0)
                 return;
             int stockID = int.Parse(stockView.GetFocusedRowCellValue(StockIDColumn).ToString());
@@ -532,6 +540,8 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
 
         private void SaveBtn_Click(object sender, EventArgs e)
         {
+            if (!TableChosen())
+                return;
             saveTicket(gridView1);
         }
         #endregion
