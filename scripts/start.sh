@@ -5,7 +5,5 @@ root=$(cd "$(dirname "$0")/.." && pwd); cd "$root"
 bash scripts/db.sh
 dotnet build Start/Start.csproj -nologo -v q
 export MONO_IOMAP=all
-# Mono's file dialogs (数据导出, 导出) fail when the home folder has no Desktop
-mkdir -p "$HOME/Desktop"
 if [ -z "$DISPLAY" ]; then exec xvfb-run -a -s "-screen 0 1600x1000x24" mono Start/bin/Debug/net48/Start.exe; fi
 exec mono Start/bin/Debug/net48/Start.exe
