@@ -345,8 +345,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 foreach (DataColumn dc in d.Table.Columns) Columns.Add(new GridColumn { Name = "col" + dc.ColumnName, FieldName = dc.ColumnName, Caption = dc.Caption, Visible = true });
                 updates--;
             }
-            LayoutChanged();
             var g = GridControl?.Grid;
+            // Mono's DataGridView fails to rebuild the columns while bound to the old rows with a cell scrolled into view
+            if (g != null && g.DataSource != null && g.DataSource != d) { syncing = true; try { g.DataSource = null; } finally { syncing = false; } }
+            LayoutChanged();
             if (g != null && g.DataSource != d) { syncing = true; try { g.DataSource = d; } finally { syncing = false; } }
             bool quiet = InitCount > 0 || (GridControl?.Initializing ?? false);
             Focus(d != null && d.Count > 0 ? 0 : InvalidRowHandle, !quiet);
