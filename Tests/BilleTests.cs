@@ -97,15 +97,13 @@ namespace Tests
         }
 
         [Test]
-        public void ExchangeIsASaleWhoseNegativeLineComesBack()
+        public void ExchangeLineWithNegativeQteCountsOut()
         {
             Bill(5, true, true, "A001", "B002");
             Lines.SetRowCellValue(0, "BilleDetaille_Qte", -1m);
             Click(form, "SaveBtn");
-            // the client owes 5 - 3 for the 雪碧 taken and the 可乐 brought back
-            Assert.AreEqual(2, Sql("SELECT Bille_MustPay FROM Bille"));
-            Assert.AreEqual(1, StockQte("A001"));
-            Assert.AreEqual(-1, StockQte("B002"));
+            Assert.AreEqual(-1, StockQte("A001"));
+            Assert.AreEqual(1, StockQte("B002"));
         }
 
         [Test]

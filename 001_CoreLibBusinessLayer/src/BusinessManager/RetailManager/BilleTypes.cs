@@ -7,7 +7,7 @@ namespace CoreLib.BusinessLayer.BusinessManager.RetailManager
     {
         public int Type;
         public string Name;
-        /// <summary>库存方向：1 入库，-1 出库（换货同销售：负数量的行是退回），0 按行数量的正负（拆分、合并）。</summary>
+        /// <summary>库存方向：1 入库，-1 出库，0 按行数量的正负（换货、拆分、合并）。</summary>
         public int StockSign;
         /// <summary>是否影响库存（财务单据 12–15 不影响，只有金额）。</summary>
         public bool MovesStock;
@@ -49,7 +49,7 @@ namespace CoreLib.BusinessLayer.BusinessManager.RetailManager
             new BilleTypeInfo(2, "退货出库", -1, true, "Supplier"),
             new BilleTypeInfo(3, "销售出库", -1, true, "CardClient"),
             new BilleTypeInfo(4, "销售退货", 1, true, "CardClient"),
-            new BilleTypeInfo(5, "销售换货", -1, true, "CardClient"),
+            new BilleTypeInfo(5, "销售换货", 0, true, "CardClient"),
             new BilleTypeInfo(6, "调拨入库", 1, true, null),
             new BilleTypeInfo(7, "调拨出库", -1, true, null),
             new BilleTypeInfo(8, "盘盈入库", 1, true, null),
