@@ -114,7 +114,7 @@ namespace Tests
                     f.Controls.Find("DataBaseText", true)[0].Text = db;
                     ((Button)f.Controls.Find("OkBtn", true)[0]).PerformClick();
                 });
-                Assert.AreEqual(db, Db.ExecuteScalar("SELECT CONVERT(DATABASE() USING utf8mb4)"));
+                Assert.AreEqual(db, Db.ExecuteScalar("SELECT DATABASE()"));
                 var inFile = new MySqlConnectionStringBuilder(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None)
                     .ConnectionStrings.ConnectionStrings["ConnectionString"].ConnectionString);
                 Assert.AreEqual(db, inFile.Database);

@@ -19,9 +19,8 @@ namespace Tests
                 b.Database = name;
             string db = b.Database;
             b.Database = "";
-            using (var conn = new MySqlConnection(b.ConnectionString))
+            using (var conn = MYSqlDBHelper.Open(b.ConnectionString))
             {
-                conn.Open();
                 new MySqlCommand("DROP DATABASE IF EXISTS `" + db + "`", conn).ExecuteNonQuery();
                 new MySqlCommand("CREATE DATABASE `" + db + "` DEFAULT CHARACTER SET utf8mb4", conn).ExecuteNonQuery();
             }

@@ -43,8 +43,19 @@ namespace CoreLib.DataApiLayer.CommonClass
 
         public MySqlConnection OpenConnection()
         {
-            MySqlConnection conn = new MySqlConnection(ConnectionString);
+            return Open(ConnectionString);
+        }
+
+        /// <summary>
+        /// Opens a connection whose results come in utf8mb4. MySql.Data 6.9 asks for each column's own
+        /// character set and knows no utf8mb3, the set of SHOW WARNINGS: left so, any statement with a
+        /// warning or note (DROP TABLE IF EXISTS of a missing table) broke its connection.
+        /// </summary>
+        public static MySqlConnection Open(string connectionString)
+        {
+            MySqlConnection conn = new MySqlConnection(connectionString);
             conn.Open();
+            new MySqlCommand("SET character_set_results = utf8mb4", conn).ExecuteNonQuery();
             return conn;
         }
 
@@ -56,9 +67,7 @@ namespace CoreLib.DataApiLayer.CommonClass
             MySqlConnectionStringBuilder b = new MySqlConnectionStringBuilder(ConnectionString);
             b.AllowZeroDateTime = false;
             b.ConvertZeroDateTime = true;
-            MySqlConnection conn = new MySqlConnection(b.ConnectionString);
-            conn.Open();
-            return conn;
+            return Open(b.ConnectionString);
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram.Manager
         {
             List<string> names = new List<string>();
             DataTable dt = MYSqlDBHelper.UserInstance.ExecuteDataTable(
-                "SELECT CONVERT(TABLE_NAME USING utf8mb4) FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_TYPE = 'BASE TABLE' ORDER BY TABLE_NAME");
+                "SELECT TABLE_NAME FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_TYPE = 'BASE TABLE' ORDER BY TABLE_NAME");
             foreach (DataRow r in dt.Rows)
                 names.Add(r[0].ToString());
             return names;
