@@ -98,6 +98,17 @@ namespace Tests
         }
 
         [Test]
+        public void AStatementWithANoteLeavesItsConnectionWorking()
+        {
+            TestDb.Reset();
+            using (MySqlConnection conn = Db.OpenConnection())
+            {
+                new MySqlCommand("DROP TABLE IF EXISTS `NoSuchTable`", conn).ExecuteNonQuery();
+                Assert.AreEqual(1L, new MySqlCommand("SELECT COUNT(*) FROM `User`", conn).ExecuteScalar());
+            }
+        }
+
+        [Test]
         public void NewConnectionSettingsAreTheOnesTheNextConnectionUses()
         {
             TestDb.Reset();
