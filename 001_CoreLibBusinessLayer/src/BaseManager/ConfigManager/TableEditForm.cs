@@ -110,17 +110,7 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
                 values.Add(new MySqlParameter("@p" + values.Count, row[dc]));
             }
             if (row.RowState == DataRowState.Added)
-            {
-                string[] cols = new string[names.Count];
-                string[] ps = new string[names.Count];
-                for (int i = 0; i < ps.Length; i++)
-                {
-                    cols[i] = "`" + names[i] + "`";
-                    ps[i] = "@p" + i;
-                }
-                MYSqlDBHelper.UserInstance.ExecuteNonQuery(tran, "INSERT INTO `" + TableName + "` (" + string.Join(", ", cols) + ") VALUES (" + string.Join(", ", ps) + ")",
-                    values.ToArray());
-            }
+                MYSqlDBHelper.UserInstance.ExecuteNonQuery(tran, MYSqlDBHelper.InsertSql(TableName, names), values.ToArray());
             else if (names.Count > 0)
             {
                 string[] sets = new string[names.Count];

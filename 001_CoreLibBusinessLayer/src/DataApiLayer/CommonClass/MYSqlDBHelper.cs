@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using MySql.Data.MySqlClient;
@@ -76,6 +77,21 @@ namespace CoreLib.DataApiLayer.CommonClass
         public MySqlTransaction OpenSqlTran(ref string sql)
         {
             return OpenConnection().BeginTransaction();
+        }
+
+        /// <summary>
+        /// INSERT INTO `table` (`c0`, `c1`, …) VALUES (@p0, @p1, …).
+        /// </summary>
+        public static string InsertSql(string table, IList<string> columns)
+        {
+            string[] names = new string[columns.Count];
+            string[] ps = new string[columns.Count];
+            for (int i = 0; i < names.Length; i++)
+            {
+                names[i] = "`" + columns[i] + "`";
+                ps[i] = "@p" + i;
+            }
+            return "INSERT INTO `" + table + "` (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", ps) + ")";
         }
 
         private static MySqlCommand Command(MySqlConnection conn, MySqlTransaction tran, string sql, MySqlParameter[] parameters)

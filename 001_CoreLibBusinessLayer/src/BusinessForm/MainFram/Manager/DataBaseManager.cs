@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
 using CoreLib.DataApiLayer.CommonClass;
 using DevComponents.DotNetBar;
@@ -75,17 +74,14 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram.Manager
                     if (!columns.ContainsKey(t.TableName))
                         continue;
                     List<DataColumn> cols = new List<DataColumn>();
+                    List<string> colNames = new List<string>();
                     foreach (DataColumn c in t.Columns)
                         if (columns[t.TableName].Contains(c.ColumnName))
+                        {
                             cols.Add(c);
-                    StringBuilder names1 = new StringBuilder();
-                    StringBuilder values = new StringBuilder();
-                    for (int i = 0; i < cols.Count; i++)
-                    {
-                        names1.Append(i == 0 ? "`" : ", `").Append(cols[i].ColumnName).Append("`");
-                        values.Append(i == 0 ? "@p" : ", @p").Append(i);
-                    }
-                    string insert = "INSERT INTO `" + t.TableName + "` (" + names1 + ") VALUES (" + values + ")";
+                            colNames.Add(c.ColumnName);
+                        }
+                    string insert = MYSqlDBHelper.InsertSql(t.TableName, colNames);
                     foreach (DataRow r in t.Rows)
                     {
                         MySqlParameter[] ps = new MySqlParameter[cols.Count];
