@@ -34,7 +34,6 @@ namespace Tests
         {
             form.Dispose();
             MessageBoxEx.AutoAnswer = null;
-            OffreForm.ShownHook = null;
         }
 
         /// <summary>点 n 份菜单第 stockRow 行的菜。</summary>
@@ -49,12 +48,12 @@ namespace Tests
         private void Refund(int row, int qte, string reason)
         {
             form.gridView1.FocusedRowHandle = row;
-            OffreForm.ShownHook = f =>
+            Dialogs.WhenShown<OffreForm>(f =>
             {
                 f.AnnulerNumbrtText.EditValue = (decimal)qte;
                 f.DeleteNoteText.Text = reason;
                 f.OKBtn.PerformClick();
-            };
+            });
             form.DeleteStockBtn.PerformClick();
         }
 

@@ -132,7 +132,6 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             this.Name = "OffreForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "退菜";
-            this.Shown += new System.EventHandler(this.OffreForm_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.StockNameText.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AnnulerNumbrtText.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DeleteNoteText.Properties)).EndInit();

@@ -11,9 +11,6 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
     /// </summary>
     public partial class OffreForm : Form
     {
-        /// <summary>仅供测试: 对话框显示后调用, 由测试通过控件作答。</summary>
-        internal static Action<OffreForm> ShownHook;
-
         public SystemModel SystemModel;
         public GridView gridView;
         public GridColumn gridColumn;
@@ -21,12 +18,6 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
         public OffreForm()
         {
             InitializeComponent();
-        }
-
-        private void OffreForm_Shown(object sender, EventArgs e)
-        {
-            if (ShownHook != null)
-                ShownHook(this);
         }
 
         private void OKBtn_Click(object sender, EventArgs e)
