@@ -142,17 +142,23 @@ namespace Tests
                 StringAssert.Contains(s, text);
         }
 
-        [Test]
-        public void AuditedBillCannotBeDeleted()
+        [TestCase(false), TestCase(true)]
+        public void ListDeletesABillAfterConfirmationUnlessItIsAudited(bool audited)
         {
             Bill(8, false, true, "A001");
             Click(form, "SaveBtn");
             ListTab();
-            Click(form, "AuditBtn");
+            if (audited) Click(form, "AuditBtn");
+            MessageBoxEx.AutoAnswer = t => DialogResult.Cancel;
             Click(form, "DelBtn");
-            StringAssert.Contains("已审核", MessageBoxEx.LastText);
-            Assert.AreEqual(1, Sql("SELECT COUNT(*) FROM Bille WHERE Bille_Audit = 1"));
-            Assert.AreEqual(1, StockQte("A001"));
+            Assert.AreEqual(1, Sql("SELECT COUNT(*) FROM Bille"));
+            MessageBoxEx.AutoAnswer = t => DialogResult.OK;
+            Click(form, "DelBtn");
+            StringAssert.Contains(audited ? "已审核" : "确定删除单据 ", MessageBoxEx.LastText);
+            int left = audited ? 1 : 0;
+            Assert.AreEqual(left, Sql("SELECT COUNT(*) FROM Bille"));
+            Assert.AreEqual(left, Sql("SELECT COUNT(*) FROM BilleDetaille"));
+            Assert.AreEqual(left, form.Field<GridView>("gridView1").RowCount);
         }
 
         [Test]

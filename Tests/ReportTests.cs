@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -19,8 +18,8 @@ using NUnit.Framework;
 namespace Tests
 {
     /// <summary>
-    /// Every report on one set of bills as the bill form saves them (March 2025; B7 at 23:30 on the last day, B9 in April,
-    /// out of range; B1 made by admin, Bille_Operator, and saved last by user 2, Bille_UserID).
+    /// Every report on one set of bills as the bill form saves them (March 2025; B7 at 23:30 on the last day, B9 and B10 (a return) in
+    /// April, out of range; B1 made by admin, Bille_Operator, and saved last by user 2, Bille_UserID).
     /// </summary>
     [TestFixture]
     public class ReportTests
@@ -48,9 +47,9 @@ INSERT INTO Bille (Bille_ID, Bille_Code, Bille_Type, Bille_Date, Bille_SupplierI
 (3, 'B3', 4, '2025-03-02 15:00', NULL, 1, 1, 1, 1, 1, 3, 3), (4, 'B4', 12, '2025-03-03 09:00', NULL, 1, NULL, 1, 1, NULL, 10, 0),
 (5, 'B5', 14, '2025-03-04 09:00', NULL, 1, NULL, 1, 1, NULL, 0, 4), (6, 'B6', 13, '2025-03-04 10:00', 1, NULL, NULL, 1, 1, NULL, 7, 0),
 (7, 'B7', 15, '2025-03-05 23:30', 1, NULL, NULL, 1, 1, NULL, 0, 6), (8, 'B8', 10, '2025-03-05 12:00', NULL, NULL, 1, 1, 1, NULL, 0, 0),
-(9, 'B9', 3, '2025-04-01 10:00', NULL, 1, 1, 1, 1, 1, 200, 150);
+(9, 'B9', 3, '2025-04-01 10:00', NULL, 1, 1, 1, 1, 1, 200, 150), (10, 'B10', 4, '2025-04-15 10:00', NULL, NULL, 1, 1, 1, NULL, 20, 20);
 INSERT INTO BilleDetaille (BilleDetaille_BilleID, BilleDetaille_StockID, BilleDetaille_Price, BilleDetaille_Qte, BilleDetaille_Total, BilleDetaille_StockType) VALUES
-(1, 1, 2, 10, 20, 1), (1, 2, 1, 5, 5, 1), (2, 1, 3, 4, 12, -1), (3, 1, 3, 1, 3, 1), (8, 2, 1, -1, -1, 1), (8, 1, 0.5, 2, 1, 1), (9, 2, 2, 100, 200, -1);
+(1, 1, 2, 10, 20, 1), (1, 2, 1, 5, 5, 1), (2, 1, 3, 4, 12, -1), (3, 1, 3, 1, 3, 1), (8, 2, 1, -1, -1, 1), (8, 1, 0.5, 2, 1, 1), (9, 2, 2, 100, 200, -1), (10, 1, 4, 5, 20, 1);
 INSERT INTO ReceivedPay (ReceivedPay_ClientID, ReceivedPay_Date, ReceivedPay_Total, ReceivedPay_Operator) VALUES (1, '2025-03-05 08:00', 2, 1);";
 
         static DataTable Query(string name, DateTime begin, DateTime end)
@@ -108,6 +107,17 @@ INSERT INTO ReceivedPay (ReceivedPay_ClientID, ReceivedPay_Date, ReceivedPay_Tot
             }
         }
 
+        /// <summary>From March to April there are sales or returns on 2 March, 1 April and 15 April: net 12 - 3 + 200 - 20.</summary>
+        [TestCase("Report_SaleDay", 3)]
+        [TestCase("Report_SaleMonth", 2)]
+        [TestCase("Report_SaleYear", 1)]
+        public void SalesGroupPerDayMonthAndYear(string name, int rows)
+        {
+            DataTable t = Query(name, Begin, new DateTime(2025, 4, 30));
+            Assert.AreEqual(rows, t.Rows.Count);
+            Assert.AreEqual(189, t.Rows.Cast<DataRow>().Sum(r => Convert.ToDouble(r["净销售额"])), 1e-6);
+        }
+
         [Test]
         public void QueryButtonShowsTheRowsWithCaptionsAndPrintsThem()
         {
@@ -131,28 +141,52 @@ INSERT INTO ReceivedPay (ReceivedPay_ClientID, ReceivedPay_Date, ReceivedPay_Tot
             }
         }
 
-        [Test]
-        public void MainWindowItemsOpenTheirReports()
+        /// <summary>Runs act (a main-window click) and the one report form it opens; closes the form and returns its query.</summary>
+        static string OpenedReport(Action act)
         {
+            act();
+            ReportForm f = Application.OpenForms.OfType<ReportForm>().Single();
+            f.QueryBtn.PerformClick();
+            f.Close();
+            return f.Field<string>("reportName");
+        }
+
+        [Test]
+        public void EachReportHandlerOpensItsQuery()
+        {
+            string expected = "Report_BillHistory:HisToryButtonItem_ItemClick|Report_BillHistoryPurchase:HistoryBillBtn_Click|Report_BillHistorySale:HisXsListBtn_Click|"
+                + "Report_BillHistoryStock:HisToryStockDownButton_Click|Report_StockQte:StockQteButtonItem_ItemClick StockQteListBtn_Click KZPDBtn_Click|"
+                + "Report_StockIn:StockInButtonItem_ItemClick StockInListFormBtn_ItemClick|Report_StockOut:StockOutButtonItem_ItemClick StockOutListFormBtn_ItemClick|"
+                + "Report_SplitMerge:CFHBListButtonItem_ItemClick|Report_StockAlarm:StockAlarmButtonItem_ItemClick|Report_StockLabel:CodebarPrintButtonItem_ItemClick|"
+                + "Report_PartnerBalance:FinaceButtonItem_ItemClick|Report_SupplierBalance:CgFinanceBtn_Click|Report_ClientBalance:XsFinanceBtn_Click|"
+                + "Report_ClientCreditAlarm:ClientCretitAlarmButtonItem_ItemClick|Report_Shift:CashButtonItem_ItemClick|Report_CashBox:CachBoxBtn_ItemClick|"
+                + "Report_ReceivableVerify:YsHFkbarButtonItem_ItemClick khxfmxBtn_ItemClick VerifCretitBtm_ItemClick VerfifyYsYFDownButton_Click|"
+                + "Report_PayableVerify:YfHFkdbarButtonItem_ItemClick|Report_SupplierBills:GYSHistoryListButtonItem_ItemClick|Report_SupplierStock:SuplierGhButtonItem_ItemClick|"
+                + "Report_SupplierStockSale:SupplierStockListButtonItem_ItemClick|Report_PurchaseLines:StockCGMXButtonItem_ItemClick|Report_StockBuySale:StockCGHZButtonItem_ItemClick|"
+                + "Report_StockClassBuySale:StockClassCGTJButtonItem_ItemClick|Report_EmpPurchase:ghsghBtn_ItemClick|Report_EmpPurchaseBills:ghscwBtn_ItemClick|"
+                + "Report_EmpPurchaseSale:ghssaleTopListBtn_ItemClick|Report_SaleDay:AnaDayBtn_ItemClick AnalyseSaleBehaviourBtn_ItemClick CCABehoirBtn_Click|"
+                + "Report_SaleMonth:AnaMothBtn_ItemClick AnalyseSaleMothBtn_ItemClick|Report_SaleYear:AnalyseYearBtn_ItemClick|Report_BillTypeSum:AnaGloabalBtn_ItemClick|"
+                + "Report_SaleHour:TimeBandAnalyseBtn_ItemClick|Report_SaleBillCount:AnalyseClientBehaviourBtn_ItemClick|Report_Profit:AnalyseMarginBtn_ItemClick AnStockSaleDownButton_Click|"
+                + "Report_StockClassSale:SaleStockClassTopListBtn_ItemClick|Report_StockSale:SaleStockListBtn_ItemClick|Report_EmpLevelSale:EmpClassTopListBtn_ItemClick|"
+                + "Report_EmpSale:EmpTopListAnaBtn_ItemClick|Report_EmpLevelCommission:EmpClassCommistionBtn_ItemClick|Report_EmpCommission:EmpComitionBtn_ItemClick|"
+                + "Report_CommissionLines:CommsionbarBtn_ItemClick|Report_SaleReturnLines:SaleDayRetourDetailleBtn_ItemClick|Report_SalePayment:SaleDayPaymentBtn_ItemClick|"
+                + "Report_ClientSaleBills:CartClientBianDayBtn_ItemClick|Report_CreditBills:HistoryCretitBtn_ItemClick|Report_SaleBillsAll:XSZDHZBtn_Click|"
+                + "Report_ClientSale:HistoryCartClientBillBtn_ItemClick ClientAnalyseBtn_Click|Report_ClientPoint:CrtitClientBtn_ItemClick|Report_ClientSolde:CardMoneyBtn_ItemClick";
             Assert.IsTrue(LoginForm.Login("admin", "admin"));
             using (SASMainform main = new SASMainform())
             {
                 main.Show();
-                main.Field<BarButtonItem>("StockAlarmButtonItem").PerformClick();
-                main.Field<XtraTabControl>("SASMainMenu").SelectedTabPage = main.Field<XtraTabPage>("YsYfPage");
-                main.Field<DropDownButton>("VerfifyYsYFDownButton").PerformClick();
-                ReportForm[] forms = Application.OpenForms.OfType<ReportForm>().ToArray();
-                Dictionary<string, string> column = new Dictionary<string, string> { { "库存报警", "Stock_AlarmQte" }, { "账款核销", "应收金额" } };
-                CollectionAssert.AreEquivalent(column.Keys, forms.Select(f => f.Text));
-                foreach (ReportForm f in forms)
+                foreach (string line in expected.Split('|'))
                 {
-                    f.BeginDate.DateTime = Begin;
-                    f.EndDate.DateTime = End;
-                    f.QueryBtn.PerformClick();
-                    Assert.AreEqual(1, f.ReportView.RowCount, f.Text);
-                    Assert.IsNotNull(f.ReportView.Columns[column[f.Text]], f.Text);
-                    f.Close();
+                    int i = line.IndexOf(':');
+                    foreach (string handler in line.Substring(i + 1).Split(' '))
+                        Assert.AreEqual(line.Substring(0, i), OpenedReport(() => typeof(SASMainform).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(main, new object[] { null, null })), handler);
                 }
+                // a ribbon item and a button on a tab page reach their handlers
+                Assert.AreEqual("Report_StockAlarm", OpenedReport(() => main.Field<BarButtonItem>("StockAlarmButtonItem").PerformClick()));
+                main.Field<XtraTabControl>("SASMainMenu").SelectedTabPage = main.Field<XtraTabPage>("YsYfPage");
+                Assert.AreEqual("Report_ReceivableVerify", OpenedReport(() => main.Field<DropDownButton>("VerfifyYsYFDownButton").PerformClick()));
             }
         }
     }
