@@ -27,11 +27,11 @@ namespace Tests
             return f;
         }
 
-        static void Click(Form f, string button) { ((Button)f.Controls.Find(button, true)[0]).PerformClick(); }
+        internal static void Click(Form f, string button) { ((Button)f.Controls.Find(button, true)[0]).PerformClick(); }
 
         static GridControl Grid(Form f) { return (GridControl)f.Controls.Find("EditGrid", true)[0]; }
 
-        static GridView View(Form f) { return (GridView)Grid(f).MainView; }
+        internal static GridView View(Form f) { return (GridView)Grid(f).MainView; }
 
         [SetUp]
         public void SetUp() { TestDb.Reset(); }

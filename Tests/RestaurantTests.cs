@@ -1,10 +1,13 @@
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using CoreLib.BusinessLayer.BaseManager.ConfigManager;
 using CoreLib.BusinessLayer.BusinessForm.MainFram;
 using CoreLib.BusinessLayer.BusinessManager.RestaurantManager;
 using CoreLib.DataApiLayer.CommonClass;
 using CoreLib.DataApiLayer.DataModel;
 using DevComponents.DotNetBar;
+using DevExpress.XtraPrinting;
 using NUnit.Framework;
 
 namespace Tests
@@ -13,6 +16,8 @@ namespace Tests
     public class RestaurantTests
     {
         private RestaurantMainForm form;
+        /// <summary>The lines of the last document shown in the preview (the kitchen ticket without a printer).</summary>
+        private string previewed;
         private static MYSqlDBHelper Db { get { return MYSqlDBHelper.UserInstance; } }
 
         [SetUp]
@@ -24,6 +29,8 @@ namespace Tests
             Db.ExecuteNonQuery("INSERT INTO Stock (Stock_ID, Stock_Code, Stock_Name, Stock_SalePrice) VALUES (1, '01', '宫保鸡丁', 30), (2, '02', '米饭', 2)");
             MessageBoxEx.AutoAnswer = t => DialogResult.OK;
             MessageBoxEx.LastText = null;
+            previewed = null;
+            PrintableComponentLink.PreviewHook = l => previewed = string.Join("\n", l.LastPrintedLines);
             form = new RestaurantMainForm();
             form.SystemModel = new SystemModel { CurrentUser_ID = 1, CurrentUser_Name = "系统管理员" };
             form.Show();
@@ -34,6 +41,7 @@ namespace Tests
         {
             form.Dispose();
             MessageBoxEx.AutoAnswer = null;
+            PrintableComponentLink.PreviewHook = null;
         }
 
         /// <summary>点 n 份菜单第 stockRow 行的菜。</summary>
@@ -55,6 +63,19 @@ namespace Tests
                 f.OKBtn.PerformClick();
             });
             form.DeleteStockBtn.PerformClick();
+        }
+
+        /// <summary>按 button 打开通用编辑窗口, 新增一行 (列名, 值, …) 并保存。</summary>
+        private static void AddInEditor(Control button, params object[] cells)
+        {
+            Dialogs.WhenShown<TableEditForm>(f =>
+            {
+                EditorTests.Click(f, "AddBtn");
+                for (int i = 0; i < cells.Length; i += 2)
+                    EditorTests.View(f).SetFocusedRowCellValue((string)cells[i], cells[i + 1]);
+                EditorTests.Click(f, "SaveBtn");
+            });
+            ((Button)button).PerformClick();
         }
 
         private static DataTable Lines()
@@ -106,7 +127,7 @@ namespace Tests
             form.OpenTable(1);
             Order(0, 2);
             form.SendKitchenBtn.PerformClick();
-            StringAssert.Contains("宫保鸡丁", string.Join("\n", form.KitchenTicketLink.LastPrintedLines));
+            StringAssert.Contains("宫保鸡丁", previewed);
             form.OpenTable(1);
             Refund(0, 1, "太咸");
             Assert.AreEqual("宫保鸡丁（退）", form.gridView1.GetRowCellValue(1, "Stock_Name"));
@@ -122,6 +143,24 @@ namespace Tests
             Assert.AreEqual(2, refund["SaleCommandDetaille_PrintTimes"]);
             Assert.AreEqual("太咸", refund["SaleCommandDetaille_DeleteNote"]);
             Assert.AreEqual(30m, Db.ExecuteScalar("SELECT SaleCommand_TotalFinal FROM SaleCommand"));
+        }
+
+        [Test]
+        public void TheQuantityTypedLastIsRefunded()
+        {
+            form.OpenTable(1);
+            Order(0, 3);
+            form.SendKitchenBtn.PerformClick();
+            Dialogs.WhenShown<OffreForm>(f =>
+            {
+                TextBox typed = f.AnnulerNumbrtText.Controls.OfType<TextBox>().Single();
+                typed.Text = "3";
+                f.DeleteNoteText.Focus();
+                typed.Text = "1";
+                f.OKBtn.PerformClick();
+            });
+            form.DeleteStockBtn.PerformClick();
+            Assert.AreEqual(-1m, form.gridView1.GetRowCellValue(1, "SaleCommandDetaille_Qte"));
         }
 
         [Test]
@@ -175,6 +214,26 @@ namespace Tests
                 Assert.AreEqual(0, f.TableListView.Items[0].ImageIndex);
                 Assert.AreEqual(1, f.TableListView.Items[1].ImageIndex);
             }
+        }
+
+        [Test]
+        public void HallTableAndDishEnteredInTheirEditorsAreOffered()
+        {
+            AddInEditor(form.HallBtn, "Hall_Code", "03", "Hall_Name", "雅间", "Hall_Money", 200m);
+            AddInEditor(form.TableBtn, "Table_Code", "C1", "Table_HallID", 3);
+            AddInEditor(form.StockBtn, "Stock_Code", "03", "Stock_Name", "鱼香肉丝", "Stock_SalePrice", 25m);
+            Assert.AreEqual("鱼香肉丝", form.stockView.GetRowCellValue(2, "Stock_Name"));
+            string offered = null;
+            Dialogs.WhenShown<TableChooseForm>(f =>
+            {
+                offered = f.TableListView.Items[2].Text;
+                f.TableListView.Items[2].Selected = true;
+                f.Field<Button>("OKBtn").PerformClick();
+            });
+            form.ChooseTableBtn.PerformClick();
+            Assert.AreEqual("雅间 C1", offered);
+            Order(2, 1);
+            Assert.AreEqual("175", form.gridView1.GetRowCellValue(1, "SaleCommandDetaille_TotalFinal").ToString());
         }
     }
 }

@@ -350,6 +350,10 @@ namespace DevExpress.XtraEditors
         public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
         public object EditValue { get { return Value; } set { Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToDecimal(value ?? 0m))); } }
 
+        /// <summary>Mono leaves ChangingText set when the text written is the one already shown, and then takes the
+        /// next typed edit for its own, so Value kept the old number: the flag ends with the write.</summary>
+        protected override void UpdateEditText() { base.UpdateEditText(); ChangingText = false; }
+
         void Apply()
         {
             decimal mn = Properties.MinValue, mx = Properties.MaxValue;

@@ -56,8 +56,6 @@ namespace DevExpress.XtraPrinting
 
         /// <summary>The text lines of the last document made (header, captions, rows, summaries, footer).</summary>
         public List<string> LastPrintedLines { get; private set; } = new List<string>();
-        /// <summary>The page images drawn when no printer is installed (by Print() and the preview).</summary>
-        public List<Image> LastPrintedPages { get; } = new List<Image>();
 
         public void CreateDocument()
         {
@@ -95,10 +93,10 @@ namespace DevExpress.XtraPrinting
         }
 
         /// <summary>Draws the document on A4 page images (100 dpi); used when no printer is installed.</summary>
-        void RenderPages()
+        List<Image> RenderPages()
         {
             CreateDocument();
-            LastPrintedPages.Clear();
+            var pages = new List<Image>();
             int next = 0;
             bool more = true;
             while (more)
@@ -109,16 +107,17 @@ namespace DevExpress.XtraPrinting
                     g.Clear(Color.White);
                     more = DrawPage(g, new Rectangle(100, 100, 627, 969), ref next);
                 }
-                LastPrintedPages.Add(page);
+                pages.Add(page);
             }
+            return pages;
         }
 
         static bool HasPrinter { get { return PrinterSettings.InstalledPrinters.Count > 0; } }
 
-        /// <summary>Prints on the default printer; without any printer the pages are drawn to LastPrintedPages.</summary>
+        /// <summary>Prints on the default printer; without any printer the pages are shown as the preview shows them.</summary>
         public void Print()
         {
-            if (!HasPrinter) { RenderPages(); return; }
+            if (!HasPrinter) { ShowPreview(); return; }
             using (var doc = MakeDocument()) doc.Print();
         }
 
@@ -132,10 +131,9 @@ namespace DevExpress.XtraPrinting
             if (HasPrinter) dlg = new PrintPreviewDialog { Document = MakeDocument() };
             else
             {
-                RenderPages();
                 dlg = new Form { Text = "Preview" };
                 var pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
-                foreach (var p in LastPrintedPages) pages.Controls.Add(new PictureBox { Image = p, SizeMode = PictureBoxSizeMode.AutoSize });
+                foreach (var p in RenderPages()) pages.Controls.Add(new PictureBox { Image = p, SizeMode = PictureBoxSizeMode.AutoSize });
                 dlg.Controls.Add(pages);
             }
             dlg.Size = new Size(860, 700);

@@ -40,6 +40,9 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             this.SendKitchenBtn = new DevExpress.XtraEditors.SimpleButton();
             this.DeleteStockBtn = new DevExpress.XtraEditors.SimpleButton();
             this.SaveBtn = new DevExpress.XtraEditors.SimpleButton();
+            this.HallBtn = new DevExpress.XtraEditors.SimpleButton();
+            this.TableBtn = new DevExpress.XtraEditors.SimpleButton();
+            this.StockBtn = new DevExpress.XtraEditors.SimpleButton();
             this.kitchenGrid = new DevExpress.XtraGrid.GridControl();
             this.kitchenView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.printingSystem = new DevExpress.XtraPrinting.PrintingSystem(this.components);
@@ -339,7 +342,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             this.stockGrid.Location = new System.Drawing.Point(2, 2);
             this.stockGrid.MainView = this.stockView;
             this.stockGrid.Name = "stockGrid";
-            this.stockGrid.Size = new System.Drawing.Size(316, 448);
+            this.stockGrid.Size = new System.Drawing.Size(316, 402);
             this.stockGrid.TabIndex = 0;
             this.stockGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.stockView});
@@ -392,10 +395,13 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             this.ButtonPanel.Controls.Add(this.SendKitchenBtn);
             this.ButtonPanel.Controls.Add(this.DeleteStockBtn);
             this.ButtonPanel.Controls.Add(this.SaveBtn);
+            this.ButtonPanel.Controls.Add(this.HallBtn);
+            this.ButtonPanel.Controls.Add(this.TableBtn);
+            this.ButtonPanel.Controls.Add(this.StockBtn);
             this.ButtonPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.ButtonPanel.Location = new System.Drawing.Point(2, 450);
+            this.ButtonPanel.Location = new System.Drawing.Point(2, 404);
             this.ButtonPanel.Name = "ButtonPanel";
-            this.ButtonPanel.Size = new System.Drawing.Size(316, 100);
+            this.ButtonPanel.Size = new System.Drawing.Size(316, 146);
             this.ButtonPanel.TabIndex = 1;
             // 
             // AddStockBtn
@@ -433,6 +439,33 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             this.SaveBtn.TabIndex = 3;
             this.SaveBtn.Text = "保存";
             this.SaveBtn.Click += new System.EventHandler(this.SaveBtn_Click);
+            // 
+            // HallBtn
+            // 
+            this.HallBtn.Location = new System.Drawing.Point(8, 100);
+            this.HallBtn.Name = "HallBtn";
+            this.HallBtn.Size = new System.Drawing.Size(96, 40);
+            this.HallBtn.TabIndex = 4;
+            this.HallBtn.Text = "大厅或包间";
+            this.HallBtn.Click += new System.EventHandler(this.HallBtn_Click);
+            // 
+            // TableBtn
+            // 
+            this.TableBtn.Location = new System.Drawing.Point(110, 100);
+            this.TableBtn.Name = "TableBtn";
+            this.TableBtn.Size = new System.Drawing.Size(96, 40);
+            this.TableBtn.TabIndex = 5;
+            this.TableBtn.Text = "餐台";
+            this.TableBtn.Click += new System.EventHandler(this.TableBtn_Click);
+            // 
+            // StockBtn
+            // 
+            this.StockBtn.Location = new System.Drawing.Point(212, 100);
+            this.StockBtn.Name = "StockBtn";
+            this.StockBtn.Size = new System.Drawing.Size(96, 40);
+            this.StockBtn.TabIndex = 6;
+            this.StockBtn.Text = "商品";
+            this.StockBtn.Click += new System.EventHandler(this.StockBtn_Click);
             // 
             // kitchenGrid (厨房单, 不显示, 只用于打印)
             // 
@@ -546,6 +579,9 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
         internal DevExpress.XtraEditors.SimpleButton SendKitchenBtn;
         internal DevExpress.XtraEditors.SimpleButton DeleteStockBtn;
         internal DevExpress.XtraEditors.SimpleButton SaveBtn;
+        internal DevExpress.XtraEditors.SimpleButton HallBtn;
+        internal DevExpress.XtraEditors.SimpleButton TableBtn;
+        internal DevExpress.XtraEditors.SimpleButton StockBtn;
         internal DevExpress.XtraGrid.Columns.GridColumn Table_Code;
         internal DevExpress.XtraGrid.Columns.GridColumn Stock_NameColumn;
         internal DevExpress.XtraGrid.Columns.GridColumn SaleCommandDetaille_Price;

@@ -8,6 +8,7 @@ using DevExpress.XtraBars.Ribbon;
 using DevComponents.DotNetBar;
 using System.Drawing.Printing;
 using CoreLib.DataApiLayer.CommonClass;
+using CoreLib.BusinessLayer.BaseManager.ConfigManager;
 
 namespace CoreLib.BusinessLayer.BusinessForm.MainFram
 {
@@ -389,8 +390,13 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
 
         private void RestaurantMainForm_Load(object sender, EventArgs e)
         {
-            stockGrid.DataSource = ClassFactory.FinanceListHelper.QueryListByIdArray("Restaurant_SelectStocks").Tables[0];
+            LoadStocks();
             LoadSaleDetaille();
+        }
+
+        private void LoadStocks()
+        {
+            stockGrid.DataSource = ClassFactory.FinanceListHelper.QueryListByIdArray("Restaurant_SelectStocks").Tables[0];
         }
 
         /// <summary>
@@ -543,6 +549,33 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             if (!TableChosen())
                 return;
             saveTicket(gridView1);
+        }
+        #endregion
+
+        #region 营业设置
+        /// <summary>
+        /// 通用编辑窗口 (同 SASMainform.Edit)。
+        /// </summary>
+        private void Edit(string table)
+        {
+            using (TableEditForm form = new TableEditForm(table))
+                form.ShowDialog(this);
+        }
+
+        private void HallBtn_Click(object sender, EventArgs e)
+        {
+            Edit("Hall");
+        }
+
+        private void TableBtn_Click(object sender, EventArgs e)
+        {
+            Edit("Table");
+        }
+
+        private void StockBtn_Click(object sender, EventArgs e)
+        {
+            Edit("Stock");
+            LoadStocks();
         }
         #endregion
     }
