@@ -6,7 +6,7 @@ using CoreLib.DataApiLayer.DataModel;
 
 namespace Start
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// Splash, login, then the main window of the edition named in the settings file.

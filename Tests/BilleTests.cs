@@ -142,6 +142,16 @@ namespace Tests
                 StringAssert.Contains(s, text);
         }
 
+        [Test]
+        public void TheListsExitClosesTheBill()
+        {
+            Bill(8, false, true);
+            ListTab();
+            Click(form, "simpleButton2");
+            Assert.IsTrue(form.IsDisposed);
+            form = null;
+        }
+
         [TestCase(false), TestCase(true)]
         public void ListDeletesABillAfterConfirmationUnlessItIsAudited(bool audited)
         {

@@ -1,7 +1,11 @@
+using System;
 using System.Windows.Forms;
 using CoreLib.BusinessLayer.BaseManager.AccountManager;
+using CoreLib.BusinessLayer.BusinessForm.MainFram;
+using CoreLib.DataApiLayer.CommonClass;
 using CoreLib.DataApiLayer.DataModel;
 using DevComponents.DotNetBar;
+using MySql.Data.MySqlClient;
 using NUnit.Framework;
 
 namespace Tests
@@ -38,19 +42,37 @@ namespace Tests
             Assert.AreEqual("系统管理组", SystemModel.Current.CurrentDepartment_Name);
         }
 
-        [Test]
-        public void WrongPasswordIsRefusedAndTheDialogStays()
+        /// <summary>A wrong password, or a database that cannot be reached (its error shown), leaves the dialog open.</summary>
+        [TestCase("nope", null, "操作员或密码错误！")]
+        [TestCase("admin", "nosuchdb", "Unknown database 'nosuchdb'")]
+        public void RefusedLoginShowsWhyAndTheDialogStays(string pwd, string database, string message)
         {
-            using (LoginForm f = new LoginForm())
+            string connection = MYSqlDBHelper.UserInstance.ConnectionString;
+            if (database != null)
+                MYSqlDBHelper.UserInstance.ConnectionString = new MySqlConnectionStringBuilder(connection) { Database = database }.ConnectionString;
+            try
             {
-                f.Show();
-                f.UserCodeText.Text = "admin";
-                f.PwdText.Text = "nope";
-                f.LoginBtn.PerformClick();
-                Assert.AreNotEqual(DialogResult.OK, f.DialogResult);
-                Assert.IsTrue(f.Visible);
-                Assert.AreEqual("操作员或密码错误！", MessageBoxEx.LastText);
+                using (LoginForm f = new LoginForm())
+                {
+                    f.Show();
+                    f.UserCodeText.Text = "admin";
+                    f.PwdText.Text = pwd;
+                    f.LoginBtn.PerformClick();
+                    Assert.AreNotEqual(DialogResult.OK, f.DialogResult);
+                    Assert.IsTrue(f.Visible);
+                    StringAssert.Contains(message, MessageBoxEx.LastText);
+                }
             }
+            finally { MYSqlDBHelper.UserInstance.ConnectionString = connection; }
+        }
+
+        [TestCase("SAS", typeof(SASMainform))]
+        [TestCase("Restaurant", typeof(RestaurantMainForm))]
+        public void TheEditionChoosesTheMainWindow(string edition, Type window)
+        {
+            Assert.IsTrue(LoginForm.Login("admin", "admin"));
+            using (Form main = Start.Program.MainForm(edition))
+                Assert.IsInstanceOf(window, main);
         }
     }
 }

@@ -8,7 +8,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -85,6 +87,16 @@ namespace DevExpress.XtraGrid
         public object DataSource { get { return dataSource; } set { dataSource = value; (mainView as GridView)?.Bind(); } }
 
         public void EndUpdate() { (mainView as GridView)?.EndUpdate(); }
+
+        /// <summary>The main view's text lines (visible columns' captions, rows, summaries), tab-separated, to a UTF-8 file.</summary>
+        public void ExportToText(string filePath) { File.WriteAllLines(filePath, ((GridView)mainView).TextLines(), Encoding.UTF8); }
+
+        /// <summary>The same cells as ExportToText, comma-separated; a cell holding a comma, quote or line break is quoted.</summary>
+        public void ExportToCsv(string filePath)
+        {
+            Func<string, string> csv = v => v.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? v : "\"" + v.Replace("\"", "\"\"") + "\"";
+            File.WriteAllLines(filePath, ((GridView)mainView).TextCells().Select(r => string.Join(",", r.Select(csv))), Encoding.UTF8);
+        }
 
         internal DataView ResolveData()
         {
@@ -452,19 +464,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>The view as text lines: captions, then each row's cells (display text), then the summaries.</summary>
-        internal List<string> TextLines()
+        /// <summary>The view as rows of cells: captions, then each row's cells (display text), then the summaries.</summary>
+        internal List<string[]> TextCells()
         {
             var cols = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
-            var lines = new List<string> { string.Join("\t", cols.Select(c => string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption)) };
-            for (int i = 0; i < RowCount; i++) lines.Add(string.Join("\t", cols.Select(c => c.DisplayFormat.Format(GetRowCellValue(i, c)))));
+            var lines = new List<string[]> { cols.Select(c => string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption).ToArray() };
+            for (int i = 0; i < RowCount; i++) lines.Add(cols.Select(c => c.DisplayFormat.Format(GetRowCellValue(i, c))).ToArray());
             if (OptionsView.ShowFooter)
             {
-                var sums = cols.Where(c => c.SummaryItem.SummaryType != SummaryItemType.None).Select(c => c.SummaryItem.DisplayText).ToList();
-                if (sums.Count > 0) lines.Add(string.Join("\t", sums));
+                var sums = cols.Where(c => c.SummaryItem.SummaryType != SummaryItemType.None).Select(c => c.SummaryItem.DisplayText).ToArray();
+                if (sums.Length > 0) lines.Add(sums);
             }
             return lines;
         }
+
+        /// <summary>The same, a line each, its cells tab-separated.</summary>
+        internal List<string> TextLines() { return TextCells().Select(r => string.Join("\t", r)).ToList(); }
         #endregion
     }
 }

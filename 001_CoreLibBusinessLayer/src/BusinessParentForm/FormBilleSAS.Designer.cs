@@ -1380,6 +1380,7 @@ namespace CoreLib.BusinessLayer.BusinessParentForm
             simpleButton2.StyleController = layoutControl1;
             simpleButton2.TabIndex = 7;
             simpleButton2.Text = "退出";
+            simpleButton2.Click += new System.EventHandler(simpleButton2_Click);
             //
             // DetailleList
             //

@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
-using System.IO;
-using System.Text;
 using System.Windows.Forms;
 using CoreLib.BusinessLayer.BaseManager.ConfigManager;
 using CoreLib.BusinessLayer.BusinessControl;
@@ -144,6 +141,14 @@ namespace CoreLib.BusinessLayer.BusinessParentForm
         }
 
         private void CloseBtn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// 列表页的退出: 同关闭。
+        /// </summary>
+        private void simpleButton2_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -653,8 +658,7 @@ namespace CoreLib.BusinessLayer.BusinessParentForm
         /// </summary>
         private void ExportBtn_Click(object sender, EventArgs e)
         {
-            DataTable list = BilleListGrid.DataSource as DataTable;
-            if (list == null)
+            if (BilleListGrid.DataSource == null)
                 return;
             using (SaveFileDialog dialog = new SaveFileDialog())
             {
@@ -662,16 +666,7 @@ namespace CoreLib.BusinessLayer.BusinessParentForm
                 dialog.FileName = BilleType.Name + ".txt";
                 if (dialog.ShowDialog(this) != DialogResult.OK)
                     return;
-                List<GridColumn> columns = new List<GridColumn>();
-                foreach (GridColumn column in gridView1.Columns)
-                    if (column.Visible && list.Columns.Contains(column.FieldName))
-                        columns.Add(column);
-                columns.Sort(delegate(GridColumn a, GridColumn b) { return a.VisibleIndex.CompareTo(b.VisibleIndex); });
-                StringBuilder text = new StringBuilder();
-                text.AppendLine(string.Join("\t", columns.ConvertAll(delegate(GridColumn c) { return c.Caption; }).ToArray()));
-                foreach (DataRow row in list.Rows)
-                    text.AppendLine(string.Join("\t", columns.ConvertAll(delegate(GridColumn c) { return row[c.FieldName].ToString(); }).ToArray()));
-                File.WriteAllText(dialog.FileName, text.ToString(), Encoding.UTF8);
+                BilleListGrid.ExportToText(dialog.FileName);
             }
         }
         #endregion

@@ -8,7 +8,6 @@ namespace CoreLib.Properties
     internal class Resources
     {
         private static global::System.Resources.ResourceManager resourceMan;
-        private static global::System.Globalization.CultureInfo resourceCulture;
 
         internal Resources()
         {
@@ -24,15 +23,9 @@ namespace CoreLib.Properties
             }
         }
 
-        internal static global::System.Globalization.CultureInfo Culture
-        {
-            get { return resourceCulture; }
-            set { resourceCulture = value; }
-        }
-
         private static global::System.Drawing.Bitmap Image(string name)
         {
-            return (global::System.Drawing.Bitmap)ResourceManager.GetObject(name, resourceCulture);
+            return (global::System.Drawing.Bitmap)ResourceManager.GetObject(name);
         }
 
         internal static global::System.Drawing.Bitmap _1111111

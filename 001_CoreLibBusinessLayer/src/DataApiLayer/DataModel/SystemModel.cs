@@ -27,7 +27,6 @@ namespace CoreLib.DataApiLayer.DataModel
         public string RefundStockNote = "";
         public int CurrentUser_ID;
         public string CurrentUser_Name = "";
-        public string CurrentUser_Code = "";
         public int CurrentUser_DepartmentID;
         public string CurrentDepartment_Name = "";
         public int CurrentUser_BeginSale;

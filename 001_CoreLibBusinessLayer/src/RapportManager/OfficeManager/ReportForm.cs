@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
-using System.Text;
 using System.Windows.Forms;
 using CoreLib.DataApiLayer.ShareClass;
 using DevExpress.XtraGrid.Columns;
@@ -55,34 +53,7 @@ namespace CoreLib.BusinessLayer.RapportManager.OfficeManager
             saveFileDialog.FileName = Text + ".csv";
             if (saveFileDialog.ShowDialog() != DialogResult.OK)
                 return;
-            File.WriteAllText(saveFileDialog.FileName, ToCsv(), Encoding.UTF8);
-        }
-
-        /// <summary>
-        /// 表格内容：标题行 + 每行数据（CSV）。
-        /// </summary>
-        private string ToCsv()
-        {
-            StringBuilder sb = new StringBuilder();
-            for (int i = 0; i < ReportView.Columns.Count; i++)
-                sb.Append(i > 0 ? "," : "").Append(Csv(ReportView.Columns[i].Caption));
-            sb.AppendLine();
-            for (int row = 0; row < ReportView.RowCount; row++)
-            {
-                for (int i = 0; i < ReportView.Columns.Count; i++)
-                {
-                    // 日期是 MySqlDateTime（Allow Zero Datetime）：用 ToString
-                    object value = ReportView.GetRowCellValue(row, ReportView.Columns[i]);
-                    sb.Append(i > 0 ? "," : "").Append(Csv(value == null ? "" : value.ToString()));
-                }
-                sb.AppendLine();
-            }
-            return sb.ToString();
-        }
-
-        private static string Csv(string value)
-        {
-            return value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0 ? value : "\"" + value.Replace("\"", "\"\"") + "\"";
+            ReportGrid.ExportToCsv(saveFileDialog.FileName);
         }
         #endregion
     }
