@@ -66,7 +66,7 @@ namespace Tests
         }
 
         /// <summary>按 button 打开通用编辑窗口, 新增一行 (列名, 值, …) 并保存。</summary>
-        private static void AddInEditor(Control button, params object[] cells)
+        private static void AddInEditor(Button button, params object[] cells)
         {
             Dialogs.WhenShown<TableEditForm>(f =>
             {
@@ -75,7 +75,7 @@ namespace Tests
                     EditorTests.View(f).SetFocusedRowCellValue((string)cells[i], cells[i + 1]);
                 EditorTests.Click(f, "SaveBtn");
             });
-            ((Button)button).PerformClick();
+            button.PerformClick();
         }
 
         private static DataTable Lines()
