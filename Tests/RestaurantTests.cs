@@ -8,6 +8,7 @@ using CoreLib.DataApiLayer.CommonClass;
 using CoreLib.DataApiLayer.DataModel;
 using DevComponents.DotNetBar;
 using DevExpress.XtraPrinting;
+using MySql.Data.MySqlClient;
 using NUnit.Framework;
 
 namespace Tests
@@ -42,6 +43,9 @@ namespace Tests
             form.Dispose();
             MessageBoxEx.AutoAnswer = null;
             PrintableComponentLink.PreviewHook = null;
+            // 漏掉的连接在这里回滚, 下一个用例的 DROP DATABASE 不必等它的锁
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
         }
 
         /// <summary>点 n 份菜单第 stockRow 行的菜。</summary>
@@ -173,6 +177,20 @@ namespace Tests
             Refund(0, 2, "");
             Assert.AreEqual("退菜数量不能超过点单数量！", MessageBoxEx.LastText);
             Assert.AreEqual(2, form.gridView1.RowCount);
+        }
+
+        [Test]
+        public void AFailedSaveLeavesNoTransactionOpen()
+        {
+            form.OpenTable(1);
+            Order(0, 1);
+            form.SendKitchenBtn.PerformClick();
+            Refund(0, 1, new string('咸', 256));
+            // 先回收: 断言前不再有回收替漏掉的连接回滚
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
+            Assert.Throws<MySqlException>(() => form.SaveBtn.PerformClick());
+            Assert.AreEqual(0L, Db.ExecuteScalar("SELECT COUNT(*) FROM information_schema.INNODB_TRX"));
         }
 
         [Test]

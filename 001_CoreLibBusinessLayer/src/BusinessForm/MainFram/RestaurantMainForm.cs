@@ -224,90 +224,103 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             }
             string sql = "";
             MySql.Data.MySqlClient.MySqlTransaction connection = MYSqlDBHelper.UserInstance.OpenSqlTran(ref sql);
-            // All existing detail lines of this order are deleted and then rewritten from the grid
-            // inside the same transaction, so the grid is the complete source of truth: a row
-            // removed from the grid disappears from the database on save.
-            ClassFactory.MainFormDbLogicHelper.DeleteSaleDetaille(SystemModel.TableInfo.SaleCommandID, connection);
-            double total = 0;
-            double totalFinal = 0;
-            double discout = 0;
-            double totalQte = 0;
-            for (int i = 0; i < gridView1.RowCount; i++)
+            MySql.Data.MySqlClient.MySqlConnection conn = connection.Connection;
+            try
             {
-                double price = 0;
-                double qte = 0;
-                double discout1 = 0;
-                double total1 = 0;
-                double totalFianl1 = 0;
-                int printedTimes = 0;
-                DateTime dt = System.DateTime.Now;
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_PrintTimes) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_PrintTimes).ToString() != "")
-                    printedTimes = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_PrintTimes).ToString());
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Price) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Price).ToString() != "")
-                    price = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Price).ToString());
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte).ToString() != "")
-                    qte = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte).ToString());
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Discout) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Discout).ToString() != "")
-                    discout1 = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Discout).ToString());
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Total) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Total).ToString() != "")
-                    total1 = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Total).ToString());
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_TotalFinal) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_TotalFinal).ToString() != "")
-                    totalFianl1 = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_TotalFinal).ToString());
-                // The command date cell is expected to hold a MySqlDateTime, as the refund code
-                // writes it; when the cell is empty, the current time is used.
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_CommandDate) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_CommandDate).ToString() != "")
-                    dt = (DateTime)(MySql.Data.Types.MySqlDateTime)gridView1.GetRowCellValue(i, SaleCommandDetaille_CommandDate);
-                var model = new SaleCommandDetaille();
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_ID) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_ID).ToString() != "")
-                    model.SaleCommandDetaille_ID = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_ID).ToString());
-                model.SaleCommandDetaille_HallID = SystemModel.TableInfo.HallID;
-                model.SaleCommandDetaille_TableID = SystemModel.TableInfo.TableID;
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_StockIDColumn) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_StockIDColumn).ToString() != "")
-                    model.SaleCommandDetaille_StockID = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_StockIDColumn).ToString());
-                model.SaleCommandDetaille_Price = price;
-                model.SaleCommandDetaille_Qte = qte;
-                model.SaleCommandDetaille_Discout = discout1;
-                model.SaleCommandDetaille_Total = total1;
-                model.SaleCommandDetaille_TotalFinal = totalFianl1;
-                model.SaleCommandDetaille_CommandDate = dt;
-                model.SaleCommandDetaille_SaleCommandID = SystemModel.TableInfo.SaleCommandID;
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Oprator) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Oprator).ToString() != "")
-                    model.SaleCommandDetaille_Oprator = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Oprator).ToString());
-                // Ticket status, note, delete note and stock status are read without null checks,
-                // so every grid row must have these cells filled before saving.
-                model.SaleCommandDetaille_TicketStatus = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_TicketStatus).ToString());
+                // All existing detail lines of this order are deleted and then rewritten from the grid
+                // inside the same transaction, so the grid is the complete source of truth: a row
+                // removed from the grid disappears from the database on save.
+                ClassFactory.MainFormDbLogicHelper.DeleteSaleDetaille(SystemModel.TableInfo.SaleCommandID, connection);
+                double total = 0;
+                double totalFinal = 0;
+                double discout = 0;
+                double totalQte = 0;
+                for (int i = 0; i < gridView1.RowCount; i++)
+                {
+                    double price = 0;
+                    double qte = 0;
+                    double discout1 = 0;
+                    double total1 = 0;
+                    double totalFianl1 = 0;
+                    int printedTimes = 0;
+                    DateTime dt = System.DateTime.Now;
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_PrintTimes) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_PrintTimes).ToString() != "")
+                        printedTimes = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_PrintTimes).ToString());
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Price) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Price).ToString() != "")
+                        price = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Price).ToString());
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte).ToString() != "")
+                        qte = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Qte).ToString());
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Discout) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Discout).ToString() != "")
+                        discout1 = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Discout).ToString());
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Total) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Total).ToString() != "")
+                        total1 = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Total).ToString());
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_TotalFinal) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_TotalFinal).ToString() != "")
+                        totalFianl1 = double.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_TotalFinal).ToString());
+                    // The command date cell is expected to hold a MySqlDateTime, as the refund code
+                    // writes it; when the cell is empty, the current time is used.
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_CommandDate) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_CommandDate).ToString() != "")
+                        dt = (DateTime)(MySql.Data.Types.MySqlDateTime)gridView1.GetRowCellValue(i, SaleCommandDetaille_CommandDate);
+                    var model = new SaleCommandDetaille();
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_ID) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_ID).ToString() != "")
+                        model.SaleCommandDetaille_ID = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_ID).ToString());
+                    model.SaleCommandDetaille_HallID = SystemModel.TableInfo.HallID;
+                    model.SaleCommandDetaille_TableID = SystemModel.TableInfo.TableID;
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_StockIDColumn) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_StockIDColumn).ToString() != "")
+                        model.SaleCommandDetaille_StockID = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_StockIDColumn).ToString());
+                    model.SaleCommandDetaille_Price = price;
+                    model.SaleCommandDetaille_Qte = qte;
+                    model.SaleCommandDetaille_Discout = discout1;
+                    model.SaleCommandDetaille_Total = total1;
+                    model.SaleCommandDetaille_TotalFinal = totalFianl1;
+                    model.SaleCommandDetaille_CommandDate = dt;
+                    model.SaleCommandDetaille_SaleCommandID = SystemModel.TableInfo.SaleCommandID;
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_Oprator) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_Oprator).ToString() != "")
+                        model.SaleCommandDetaille_Oprator = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_Oprator).ToString());
+                    // Ticket status, note, delete note and stock status are read without null checks,
+                    // so every grid row must have these cells filled before saving.
+                    model.SaleCommandDetaille_TicketStatus = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_TicketStatus).ToString());
 
-                model.SaleCommandDetaille_Note = gridView1.GetRowCellValue(i, SaleCommandDetaille_Note).ToString();
-                model.SaleCommandDetaille_DeleteNote = gridView1.GetRowCellValue(i, SaleCommandDetaille_DeleteNote).ToString();
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantText) != null)
-                    model.SaleCommandDetaille_AssistantText = gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantText).ToString();
-                if (gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantFlag) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantFlag).ToString() != "")
-                    model.SaleCommandDetaille_AssistantFlag = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantFlag).ToString());
-                // Row status 0 is stored as 1, so rows that never got a status set are saved with
-                // status 1; rows marked 2 (free) and 3 (refunded) keep their status.
-                int stockstatus = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_StockStatus).ToString());
-                if (stockstatus == 0)
-                    stockstatus = 1;
-                model.SaleCommandDetaille_StockStatus = stockstatus;
-                model.SaleCommandDetaille_PrintTimes = printedTimes;
-                ClassFactory.MainFormDbLogicHelper.AddSaleDetaille(model, connection);
-                total = total + total1;
-                totalFinal = totalFinal + totalFianl1;
-                // The order discount is summed as an amount, not a rate: a line with total 50 and
-                // discount 0.2 adds 10.
-                discout = discout + total1 * discout1;
-                totalQte = totalQte + qte;
+                    model.SaleCommandDetaille_Note = gridView1.GetRowCellValue(i, SaleCommandDetaille_Note).ToString();
+                    model.SaleCommandDetaille_DeleteNote = gridView1.GetRowCellValue(i, SaleCommandDetaille_DeleteNote).ToString();
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantText) != null)
+                        model.SaleCommandDetaille_AssistantText = gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantText).ToString();
+                    if (gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantFlag) != null && gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantFlag).ToString() != "")
+                        model.SaleCommandDetaille_AssistantFlag = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_AssistantFlag).ToString());
+                    // Row status 0 is stored as 1, so rows that never got a status set are saved with
+                    // status 1; rows marked 2 (free) and 3 (refunded) keep their status.
+                    int stockstatus = int.Parse(gridView1.GetRowCellValue(i, SaleCommandDetaille_StockStatus).ToString());
+                    if (stockstatus == 0)
+                        stockstatus = 1;
+                    model.SaleCommandDetaille_StockStatus = stockstatus;
+                    model.SaleCommandDetaille_PrintTimes = printedTimes;
+                    ClassFactory.MainFormDbLogicHelper.AddSaleDetaille(model, connection);
+                    total = total + total1;
+                    totalFinal = totalFinal + totalFianl1;
+                    // The order discount is summed as an amount, not a rate: a line with total 50 and
+                    // discount 0.2 adds 10.
+                    discout = discout + total1 * discout1;
+                    totalQte = totalQte + qte;
+                }
+                CoreLib.DataApiLayer.DataModel.SaleCommandModel modelSale = new CoreLib.DataApiLayer.DataModel.SaleCommandModel();
+                modelSale.SaleCommand_ID = SystemModel.TableInfo.SaleCommandID;
+                modelSale.SaleCommand_Total = total;
+                modelSale.SaleCommand_TotalFinal = totalFinal;
+                modelSale.SaleCommand_Discout = discout;
+                modelSale.SaleCommand_TotalQte = totalQte;
+                ClassFactory.MainFormDbLogicHelper.UpdateSaleCommand(modelSale, connection);
+                // Commit is only reached when every insert and the header update succeed; an exception
+                // on the way rolls the transaction back, and its connection is closed either way.
+                connection.Commit();
             }
-            CoreLib.DataApiLayer.DataModel.SaleCommandModel modelSale = new CoreLib.DataApiLayer.DataModel.SaleCommandModel();
-            modelSale.SaleCommand_ID = SystemModel.TableInfo.SaleCommandID;
-            modelSale.SaleCommand_Total = total;
-            modelSale.SaleCommand_TotalFinal = totalFinal;
-            modelSale.SaleCommand_Discout = discout;
-            modelSale.SaleCommand_TotalQte = totalQte;
-            ClassFactory.MainFormDbLogicHelper.UpdateSaleCommand(modelSale, connection);
-            // Commit is only reached when every insert and the header update succeed; an exception
-            // on the way leaves the transaction uncommitted.
-            connection.Commit();
+            catch
+            {
+                connection.Rollback();
+                throw;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
 
