@@ -24,6 +24,6 @@ CREATE USER IF NOT EXISTS 'sas'@'localhost' IDENTIFIED BY 'sas123';
 GRANT ALL ON *.* TO 'sas'@'127.0.0.1';
 GRANT ALL ON *.* TO 'sas'@'localhost';
 SQL
-  mysql --no-defaults -uroot --socket="$sock" --default-character-set=utf8mb4 sas < "$root/001_CoreLibBusinessLayer/schema.sql"
+  mysql --no-defaults -uroot --socket="$sock" --default-character-set=utf8mb4 sas < "$root/CoreLib/schema.sql"
 fi
 echo "MariaDB on 127.0.0.1:$port, database sas"
