@@ -912,11 +912,11 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             this.FinaceButtonItem.Caption = "财务查询";
             this.FinaceButtonItem.Id = 208;
             this.FinaceButtonItem.ImageIndex = 26;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeRibbonItems();
+            this.InitializeBusinessPages();
+            this.InitializeAnalysisAndDataPages();
+            this.InitializeRibbonPages();
+            this.InitializeAdminPagesAndForm();
         }
         #endregion
 

@@ -3,7 +3,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
     partial class SASMainform : DevExpress.XtraBars.Ribbon.RibbonForm
     {
 
-        private void InitializeComponentPart2()
+        private void InitializeRibbonItems()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SASMainform));
             this.FinaceButtonItem.LargeImageIndex = 26;

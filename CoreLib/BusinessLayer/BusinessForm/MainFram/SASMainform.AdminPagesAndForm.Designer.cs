@@ -2,7 +2,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
 {
     public partial class SASMainform
     {
-        private void InitializeComponentPart6()
+        private void InitializeAdminPagesAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SASMainform));
 

@@ -3,7 +3,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
 {
     partial class SASMainform
     {
-        private void InitializeComponentPart3()
+        private void InitializeBusinessPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SASMainform));
             this.panelControl1.Controls.Add(this.CgRkBtn);

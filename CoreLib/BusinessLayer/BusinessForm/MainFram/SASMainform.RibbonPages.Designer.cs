@@ -12,7 +12,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
     public partial class SASMainform : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         #region Designer generated code
-        private void InitializeComponentPart5()
+        private void InitializeRibbonPages()
         {
             // 
             // IsRegesterText

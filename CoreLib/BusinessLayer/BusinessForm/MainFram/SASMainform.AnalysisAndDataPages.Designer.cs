@@ -2,7 +2,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
 {
     public partial class SASMainform : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeAnalysisAndDataPages()
         {
             this.pictureBox3.Image = global::CoreLib.Properties.Resources.stock;
             this.pictureBox3.Location = new System.Drawing.Point(157, 73);
