@@ -48,7 +48,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
             if (gridView1.GetFocusedRowCellValue("SaleCommandDetaille_DeleteNote") != null && gridView1.GetFocusedRowCellValue("SaleCommandDetaille_DeleteNote").ToString() != "")
                 retourNote = gridView1.GetFocusedRowCellValue("SaleCommandDetaille_DeleteNote").ToString();
             stockName += "（退）";
-            double ls = 0;
+            double remainingQte = 0;
             // Sums every row for the same stock ID, including refund lines already added, to get
             // how much of this dish is still ordered.
             for (int i = 0; i < gridView1.RowCount; i++)
@@ -60,19 +60,19 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
                 if (gridView1.GetRowCellValue(i, "SaleCommandDetaille_Qte") != null && gridView1.GetRowCellValue(i, "SaleCommandDetaille_Qte").ToString() != "")
                     if (stockidTemp == stockID)
                     {
-                        ls = ls + double.Parse(gridView1.GetRowCellValue(i, "SaleCommandDetaille_Qte").ToString());
+                        remainingQte = remainingQte + double.Parse(gridView1.GetRowCellValue(i, "SaleCommandDetaille_Qte").ToString());
                     }
 
             }
             // The refund goes ahead only when the dish still has at least the refunded quantity
             // across all its rows in the grid, so earlier refund lines (negative quantities) count
             // against what remains.
-            if (ls > 0 && ls >= SystemModel.RefundStockQte)//存在套餐余订的情况
+            if (remainingQte > 0 && remainingQte >= SystemModel.RefundStockQte)//存在套餐余订的情况
             {
                 // Looks for a row of the same dish with status 4, starting at the focused row;
                 // when one exists it gets its own matching refund line as well.
-                int indexMax = Outils.LocateRowByMultipleValues(gridView1, new DevExpress.XtraGrid.Columns.GridColumn[] { SaleCommandDetaille_StockIDColumn, SaleCommandDetaille_StockStatus }, new object[] { stockID, 4 }, gridView1.FocusedRowHandle);
-                if (indexMax >= 0)
+                int pairedRow = Outils.LocateRowByMultipleValues(gridView1, new DevExpress.XtraGrid.Columns.GridColumn[] { SaleCommandDetaille_StockIDColumn, SaleCommandDetaille_StockStatus }, new object[] { stockID, 4 }, gridView1.FocusedRowHandle);
+                if (pairedRow >= 0)
                 {
                     string stockName2 = "";
                     string deleteNote = "";
@@ -84,18 +84,18 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
                     // line.
                     double qte2 = (-1) * SystemModel.RefundStockQte;
                     string annulNote2 = SystemModel.RefundStockNote;
-                    if (gridView1.GetRowCellValue(indexMax, SaleCommandDetaille_AssistantText) != null)
-                        AssistantText = gridView1.GetRowCellValue(indexMax, SaleCommandDetaille_AssistantText).ToString();
-                    if (gridView1.GetRowCellValue(indexMax, SaleCommandDetaille_StockIDColumn) != null && gridView1.GetRowCellValue(indexMax, SaleCommandDetaille_StockIDColumn).ToString() != "")
-                        stockID2 = int.Parse(gridView1.GetRowCellValue(indexMax, SaleCommandDetaille_StockIDColumn).ToString());
-                    if (gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Price") != null && gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Price").ToString() != "")
-                        Price2 = double.Parse(gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Price").ToString());
-                    if (gridView1.GetRowCellValue(indexMax, "Stock_Name") != null)
-                        stockName2 = gridView1.GetRowCellValue(indexMax, "Stock_Name").ToString();
-                    if (gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Discout") != null && gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Discout").ToString() != "")
-                        Discout2 = double.Parse(gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_Discout").ToString());
-                    if (gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_DeleteNote") != null && gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_DeleteNote").ToString() != "")
-                        deleteNote = gridView1.GetRowCellValue(indexMax, "SaleCommandDetaille_DeleteNote").ToString();
+                    if (gridView1.GetRowCellValue(pairedRow, SaleCommandDetaille_AssistantText) != null)
+                        AssistantText = gridView1.GetRowCellValue(pairedRow, SaleCommandDetaille_AssistantText).ToString();
+                    if (gridView1.GetRowCellValue(pairedRow, SaleCommandDetaille_StockIDColumn) != null && gridView1.GetRowCellValue(pairedRow, SaleCommandDetaille_StockIDColumn).ToString() != "")
+                        stockID2 = int.Parse(gridView1.GetRowCellValue(pairedRow, SaleCommandDetaille_StockIDColumn).ToString());
+                    if (gridView1.GetRowCellValue(pairedRow, "SaleCommandDetaille_Price") != null && gridView1.GetRowCellValue(pairedRow, "SaleCommandDetaille_Price").ToString() != "")
+                        Price2 = double.Parse(gridView1.GetRowCellValue(pairedRow, "SaleCommandDetaille_Price").ToString());
+                    if (gridView1.GetRowCellValue(pairedRow, "Stock_Name") != null)
+                        stockName2 = gridView1.GetRowCellValue(pairedRow, "Stock_Name").ToString();
+                    if (gridView1.GetRowCellValue(pairedRow, "SaleCommandDetaille_Discout") != null && gridView1.GetRowCellValue(pairedRow, "SaleCommandDetaille_Discout").ToString() != "")
+                        Discout2 = double.Parse(gridView1.GetRowCellValue(pairedRow, "SaleCommandDetaille_Discout").ToString());
+                    if (gridView1.GetRowCellValue(pairedRow, "SaleCommandDetaille_DeleteNote") != null && gridView1.GetRowCellValue(pairedRow, "SaleCommandDetaille_DeleteNote").ToString() != "")
+                        deleteNote = gridView1.GetRowCellValue(pairedRow, "SaleCommandDetaille_DeleteNote").ToString();
                     stockName2 = stockName2 + "（退）";
                     gridView1.AddNewRow();
                     gridView1.SetFocusedRowCellValue(SaleCommandDetaille_Price, Price2);
@@ -171,18 +171,18 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
                 {
 
                     // Assumes a free row always has a name; a null name here would throw.
-                    string temp = gridView1.GetRowCellValue(i, Stock_Name).ToString();
-                    temp = temp.Replace("（赠送）", "");
-                    temp += "（赠送）";
-                    gridView1.SetRowCellValue(i, Stock_Name, temp);
+                    string stockName = gridView1.GetRowCellValue(i, Stock_Name).ToString();
+                    stockName = stockName.Replace("（赠送）", "");
+                    stockName += "（赠送）";
+                    gridView1.SetRowCellValue(i, Stock_Name, stockName);
                 }
                 else if (stockStatus == 3)
                 {
 
-                    string temp = gridView1.GetRowCellValue(i, Stock_Name).ToString();
-                    temp = temp.Replace("（退）", "");
-                    temp += "（退）";
-                    gridView1.SetRowCellValue(i, Stock_Name, temp);
+                    string stockName = gridView1.GetRowCellValue(i, Stock_Name).ToString();
+                    stockName = stockName.Replace("（退）", "");
+                    stockName += "（退）";
+                    gridView1.SetRowCellValue(i, Stock_Name, stockName);
                 }
 
             }
@@ -223,14 +223,14 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
 
             }
             string sql = "";
-            MySql.Data.MySqlClient.MySqlTransaction connection = MYSqlDBHelper.UserInstance.OpenSqlTran(ref sql);
-            MySql.Data.MySqlClient.MySqlConnection conn = connection.Connection;
+            MySql.Data.MySqlClient.MySqlTransaction transaction = MYSqlDBHelper.UserInstance.OpenSqlTran(ref sql);
+            MySql.Data.MySqlClient.MySqlConnection conn = transaction.Connection;
             try
             {
                 // All existing detail lines of this order are deleted and then rewritten from the grid
                 // inside the same transaction, so the grid is the complete source of truth: a row
                 // removed from the grid disappears from the database on save.
-                ClassFactory.MainFormDbLogicHelper.DeleteSaleDetaille(SystemModel.TableInfo.SaleCommandID, connection);
+                ClassFactory.MainFormDbLogicHelper.DeleteSaleDetaille(SystemModel.TableInfo.SaleCommandID, transaction);
                 double total = 0;
                 double totalFinal = 0;
                 double discout = 0;
@@ -293,7 +293,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
                         stockstatus = 1;
                     model.SaleCommandDetaille_StockStatus = stockstatus;
                     model.SaleCommandDetaille_PrintTimes = printedTimes;
-                    ClassFactory.MainFormDbLogicHelper.AddSaleDetaille(model, connection);
+                    ClassFactory.MainFormDbLogicHelper.AddSaleDetaille(model, transaction);
                     total = total + total1;
                     totalFinal = totalFinal + totalFianl1;
                     // The order discount is summed as an amount, not a rate: a line with total 50 and
@@ -307,14 +307,14 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
                 modelSale.SaleCommand_TotalFinal = totalFinal;
                 modelSale.SaleCommand_Discout = discout;
                 modelSale.SaleCommand_TotalQte = totalQte;
-                ClassFactory.MainFormDbLogicHelper.UpdateSaleCommand(modelSale, connection);
+                ClassFactory.MainFormDbLogicHelper.UpdateSaleCommand(modelSale, transaction);
                 // Commit is only reached when every insert and the header update succeed; an exception
                 // on the way rolls the transaction back, and its connection is closed either way.
-                connection.Commit();
+                transaction.Commit();
             }
             catch
             {
-                connection.Rollback();
+                transaction.Rollback();
                 throw;
             }
             finally
@@ -387,8 +387,7 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
         {
             // A row counts as the same item only when stock ID, price, status and print count all
             // match, starting from row 0; otherwise the result is -1.
-            int index = CoreLib.DataApiLayer.ShareClass.Outils.LocateRowByMultipleValues(gridView1, new DevExpress.XtraGrid.Columns.GridColumn[] { SaleCommandDetaille_StockIDColumn, SaleCommandDetaille_Price, SaleCommandDetaille_StockStatus, SaleCommandDetaille_PrintTimes }, new object[] { stockID, price, StockStatus, printTimes }, 0);
-            return index;
+            return CoreLib.DataApiLayer.ShareClass.Outils.LocateRowByMultipleValues(gridView1, new DevExpress.XtraGrid.Columns.GridColumn[] { SaleCommandDetaille_StockIDColumn, SaleCommandDetaille_Price, SaleCommandDetaille_StockStatus, SaleCommandDetaille_PrintTimes }, new object[] { stockID, price, StockStatus, printTimes }, 0);
         }
         #endregion
 
