@@ -102,7 +102,7 @@ namespace DevExpress.XtraLayout
             var origin = g == root && !g.TextVisible ? new Point(at.X + 10, at.Y + 10) : new Point(at.X + 12, at.Y + (g.TextVisible ? 33 : 10));
             if (g != root && g.TextVisible)
             {
-                var box = (GroupBox)Decoration(g, () => new GroupBox());
+                var box = Decoration(g, () => new GroupBox());
                 box.Text = g.Text;
                 box.Bounds = Map(new Rectangle(at.X + 2, at.Y + 2, g.Size.Width - 4, g.Size.Height - 4), sx, sy);
                 box.Visible = shown;
