@@ -177,11 +177,10 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (var l in Toolbar.ItemLinks) AddItem(header, l.Item, false);
             foreach (var page in Pages)
             {
-                var p = page;
-                var tab = new Button { Text = p.Text, Height = 24, FlatStyle = FlatStyle.Flat };
-                if (p == SelectedPage) tab.BackColor = SystemColors.Window;
-                tab.Width = TextRenderer.MeasureText(p.Text ?? "", Font).Width + 20;
-                tab.Click += (s, e) => { if (IsHandleCreated) BeginInvoke((Action)(() => SelectedPage = p)); else SelectedPage = p; };
+                var tab = new Button { Text = page.Text, Height = 24, FlatStyle = FlatStyle.Flat };
+                if (page == SelectedPage) tab.BackColor = SystemColors.Window;
+                tab.Width = TextRenderer.MeasureText(page.Text ?? "", Font).Width + 20;
+                tab.Click += (s, e) => { if (IsHandleCreated) BeginInvoke((Action)(() => SelectedPage = page)); else SelectedPage = page; };
                 tabs.Controls.Add(tab);
             }
             var sel = SelectedPage;
