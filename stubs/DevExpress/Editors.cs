@@ -395,7 +395,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A button holding a popup (DropDownControl); showing it is the caller's job.</summary>
+    /// <summary>A button holding a popup (DropDownControl); a click on its arrow shows a PopupMenu (Editors.DropDownArrow.cs).</summary>
     public partial class DropDownButton : SimpleButton
     {
         public object DropDownControl { get; set; }
