@@ -50,10 +50,10 @@ namespace Resources
             this.CafeLogoinImage.Image = FieldResource.Logoin2;
             this.CafeLogoinImage.Location = new Point(12, 12);
             this.CafeLogoinImage.Name = "CafeLogoinImage";
-            this.CafeLogoinImage.Size = new Size(0x1f1, 320);
+            this.CafeLogoinImage.Size = new Size(497, 320);
             this.CafeLogoinImage.TabIndex = 0;
             this.CafeLogoinImage.TabStop = false;
-            this.CafeLogoinImage.Click += new EventHandler(this.pictureBox1_Click);
+            this.CafeLogoinImage.Click += new EventHandler(this.CafeLogoinImage_Click);
 
 
             this.BigImage.ImageStream = ((ImageListStreamer)(resources.GetObject("BigImage.ImageStream")));
@@ -90,7 +90,7 @@ namespace Resources
             base.ResumeLayout(false);
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void CafeLogoinImage_Click(object sender, EventArgs e)
         {
         }
     }

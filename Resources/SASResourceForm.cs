@@ -60,63 +60,63 @@ namespace Resources
             this.SASLogoinImage.Image = FieldResource.LogoinSAS;
             this.SASLogoinImage.Location = new Point(-31, 12);
             this.SASLogoinImage.Name = "SASLogoinImage";
-            this.SASLogoinImage.Size =new  Size(0x1f1, 320);
+            this.SASLogoinImage.Size =new  Size(497, 320);
             this.SASLogoinImage.TabIndex = 2;
             this.SASLogoinImage.TabStop = false;
 
             this.MBACKLogoinImage.Image = FieldResource.LogoinMBK;
-            this.MBACKLogoinImage.Location = new Point(0x109, 0x18);
+            this.MBACKLogoinImage.Location = new Point(265, 24);
             this.MBACKLogoinImage.Name = "MBACKLogoinImage";
-            this.MBACKLogoinImage.Size = new Size(0x1f1, 320);
+            this.MBACKLogoinImage.Size = new Size(497, 320);
             this.MBACKLogoinImage.TabIndex = 3;
             this.MBACKLogoinImage.TabStop = false;
 
             this.ClothLogoinImage.Image = FieldResource.LogoinCloth;
-            this.ClothLogoinImage.Location = new Point(0x21, 0x18);
+            this.ClothLogoinImage.Location = new Point(33, 24);
             this.ClothLogoinImage.Name = "ClothLogoinImage";
-            this.ClothLogoinImage.Size = new Size(0x1f1, 320);
+            this.ClothLogoinImage.Size = new Size(497, 320);
             this.ClothLogoinImage.TabIndex = 4;
             this.ClothLogoinImage.TabStop = false;
 
             this.ShoesLogoinImage.Image = FieldResource.LogoinShoes; 
-            this.ShoesLogoinImage.Location = new Point(0x109, 0xc6);
+            this.ShoesLogoinImage.Location = new Point(265, 198);
             this.ShoesLogoinImage.Name = "ShoesLogoinImage";
-            this.ShoesLogoinImage.Size = new Size(0x1f1, 320);
+            this.ShoesLogoinImage.Size = new Size(497, 320);
             this.ShoesLogoinImage.TabIndex = 5;
             this.ShoesLogoinImage.TabStop = false;
 
             this.SuperMarketLogoinImage.Image = FieldResource.LogoinSuperMarket;
-            this.SuperMarketLogoinImage.Location = new Point(0x7b, 0x54);
+            this.SuperMarketLogoinImage.Location = new Point(123, 84);
             this.SuperMarketLogoinImage.Name = "SuperMarketLogoinImage";
-            this.SuperMarketLogoinImage.Size = new Size(0x1f1, 320);
+            this.SuperMarketLogoinImage.Size = new Size(497, 320);
             this.SuperMarketLogoinImage.TabIndex = 6;
             this.SuperMarketLogoinImage.TabStop = false;
 
             this.CigWineLogoinImage.Image = FieldResource.LogoinCgriteAloc;
-            this.CigWineLogoinImage.Location = new Point(0x58, 0x74);
+            this.CigWineLogoinImage.Location = new Point(88, 116);
             this.CigWineLogoinImage.Name = "CigWineLogoinImage";
-            this.CigWineLogoinImage.Size = new Size(0x1f3, 0x13e);
+            this.CigWineLogoinImage.Size = new Size(499, 318);
             this.CigWineLogoinImage.TabIndex = 7;
             this.CigWineLogoinImage.TabStop = false;
 
             this.OfficeLogoinImage.Image = FieldResource.LogoinOffice;
-            this.OfficeLogoinImage.Location = new Point(12, 0xba);
+            this.OfficeLogoinImage.Location = new Point(12, 186);
             this.OfficeLogoinImage.Name = "OfficeLogoinImage";
-            this.OfficeLogoinImage.Size = new Size(0x1f3, 0x13e);
+            this.OfficeLogoinImage.Size = new Size(499, 318);
             this.OfficeLogoinImage.TabIndex = 8;
             this.OfficeLogoinImage.TabStop = false;
 
             this.CosmeticsLogoinImage.Image = FieldResource.LogoinCosmetics;
-            this.CosmeticsLogoinImage.Location = new Point(12, 0x1aa);
+            this.CosmeticsLogoinImage.Location = new Point(12, 426);
             this.CosmeticsLogoinImage.Name = "CosmeticsLogoinImage";
-            this.CosmeticsLogoinImage.Size = new Size(0x1f3, 0x13e);
+            this.CosmeticsLogoinImage.Size = new Size(499, 318);
             this.CosmeticsLogoinImage.TabIndex = 9;
             this.CosmeticsLogoinImage.TabStop = false;
 
 
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x278, 756);
+            base.ClientSize = new Size(632, 756);
             base.Controls.Add(this.CosmeticsLogoinImage);
             base.Controls.Add(this.OfficeLogoinImage);
             base.Controls.Add(this.CigWineLogoinImage);

@@ -33,12 +33,12 @@ namespace Resources
             FactoryLogoinImage.Image = FieldResource.LogoinSASFactory;
             FactoryLogoinImage.Location = new Point(12, 21);
             FactoryLogoinImage.Name = "FactoryLogoinImage";
-            FactoryLogoinImage.Size = new Size(501, 0x13e);
+            FactoryLogoinImage.Size = new Size(501, 318);
             FactoryLogoinImage.TabIndex = 0;
             FactoryLogoinImage.TabStop = false;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(555, 0x1d1);
+            base.ClientSize = new Size(555, 465);
             base.Controls.Add(this.FactoryLogoinImage);
             base.Name = "SASResourceForm2";
             this.Text = "SASResourceForm2";

@@ -5,14 +5,14 @@ namespace Resources
     public sealed class SRC
     {
         private static volatile ResourceManager _instance;
-        private static object obj = new object();
+        private static object instanceLock = new object();
 
         public static ResourceManager Instance
         {
             get
             {
                 if (_instance == null)
-                    lock (obj)
+                    lock (instanceLock)
                         if (_instance == null)
                             _instance = new ResourceManager("Resources.FieldResource", typeof(SRC).Assembly);
                 return _instance;

@@ -56,9 +56,9 @@ namespace Resources
             this.BigImage.Images.SetKeyName(3, "64预订.png");
             this.BigImage.Images.SetKeyName(4, "64停用.png");
             this.TeaLogoinImage.Image = FieldResource.Logoin3; 
-            this.TeaLogoinImage.Location = new Point(40, 0x45);
+            this.TeaLogoinImage.Location = new Point(40, 69);
             this.TeaLogoinImage.Name = "TeaLogoinImage";
-            this.TeaLogoinImage.Size = new Size(0x1f1, 320);
+            this.TeaLogoinImage.Size = new Size(497, 320);
             this.TeaLogoinImage.TabIndex = 1;
             this.TeaLogoinImage.TabStop = false;
             this.MiddleImage.ImageStream = ((ImageListStreamer)(resources.GetObject("MiddleImage.ImageStream")));
@@ -71,7 +71,7 @@ namespace Resources
 
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2a0, 0x247);
+            base.ClientSize = new Size(672, 583);
             base.Controls.Add(this.TeaLogoinImage);
             base.Name = "TeaResourceForm";
             this.Text = "TeaResourceForm";

@@ -50,10 +50,10 @@ namespace Resources
             this.Image32.Images.SetKeyName(13, "right.png");
             this.Image32.Images.SetKeyName(14, "search.png");
             this.Image32.Images.SetKeyName(15, "user.png");
-            this.Image32.Images.SetKeyName(0x10, "users.png");
-            this.Image32.Images.SetKeyName(0x11, "交班.png");
-            this.Image32.Images.SetKeyName(0x12, "卡3.png");
-            this.Image32.Images.SetKeyName(0x13, "商品2.png");
+            this.Image32.Images.SetKeyName(16, "users.png");
+            this.Image32.Images.SetKeyName(17, "交班.png");
+            this.Image32.Images.SetKeyName(18, "卡3.png");
+            this.Image32.Images.SetKeyName(19, "商品2.png");
             this.Image32.Images.SetKeyName(20, "商品3.png");
             this.BigImage.ImageStream = ((ImageListStreamer)(resources.GetObject("BigImage.ImageStream")));
             this.BigImage.TransparentColor = Color.Transparent;
@@ -65,7 +65,7 @@ namespace Resources
 
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x1ad, 0x17d);
+            base.ClientSize = new Size(429, 381);
             base.Name = "TouchFormResource";
             this.Text = "TouchForm";
             base.ResumeLayout(false);

@@ -41,12 +41,12 @@ namespace Resources
             this.pictureBox1.Image = FieldResource.welcome; 
             this.pictureBox1.Location = new Point(0, 0);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(0x29b, 0x1a5);
+            this.pictureBox1.Size = new Size(667, 421);
             this.pictureBox1.TabIndex = 0;
             this.pictureBox1.TabStop = false;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x29b, 0x1a5);
+            base.ClientSize = new Size(667, 421);
             base.Controls.Add(this.pictureBox1);
             base.Enabled = false;
             base.FormBorderStyle = FormBorderStyle.None;
