@@ -613,9 +613,5 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
         private DevExpress.XtraGrid.Columns.GridColumn KitchenQteColumn;
         private DevExpress.XtraGrid.Columns.GridColumn KitchenNoteColumn;
         private DevExpress.XtraGrid.Columns.GridColumn KitchenDeleteNoteColumn;
-        /// <summary>
-        /// Stock_NameColumn 的另一个名字 (代码两个名字都用)。
-        /// </summary>
-        internal DevExpress.XtraGrid.Columns.GridColumn Stock_Name { get { return Stock_NameColumn; } }
     }
 }

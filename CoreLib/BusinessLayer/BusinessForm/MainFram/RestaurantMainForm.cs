@@ -171,18 +171,18 @@ namespace CoreLib.BusinessLayer.BusinessForm.MainFram
                 {
 
                     // Assumes a free row always has a name; a null name here would throw.
-                    string stockName = gridView1.GetRowCellValue(i, Stock_Name).ToString();
+                    string stockName = gridView1.GetRowCellValue(i, Stock_NameColumn).ToString();
                     stockName = stockName.Replace("（赠送）", "");
                     stockName += "（赠送）";
-                    gridView1.SetRowCellValue(i, Stock_Name, stockName);
+                    gridView1.SetRowCellValue(i, Stock_NameColumn, stockName);
                 }
                 else if (stockStatus == 3)
                 {
 
-                    string stockName = gridView1.GetRowCellValue(i, Stock_Name).ToString();
+                    string stockName = gridView1.GetRowCellValue(i, Stock_NameColumn).ToString();
                     stockName = stockName.Replace("（退）", "");
                     stockName += "（退）";
-                    gridView1.SetRowCellValue(i, Stock_Name, stockName);
+                    gridView1.SetRowCellValue(i, Stock_NameColumn, stockName);
                 }
 
             }
