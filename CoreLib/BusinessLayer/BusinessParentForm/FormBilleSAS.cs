@@ -431,7 +431,7 @@ namespace CoreLib.BusinessLayer.BusinessParentForm
                 Warn(error);
                 return;
             }
-            object operatorID = OperatorText.EditValue == null ? (object)SystemModel.Current.CurrentUser_ID : OperatorText.EditValue;
+            object operatorID = OperatorText.EditValue == null ? SystemModel.Current.CurrentUser_ID : OperatorText.EditValue;
             MySqlParameter[] bille = {
                 new MySqlParameter("@id", billeID),
                 new MySqlParameter("@code", BilleCodeText.Text),
