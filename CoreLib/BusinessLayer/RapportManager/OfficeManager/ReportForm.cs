@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using CoreLib.DataApiLayer.ShareClass;
 using DevExpress.XtraGrid.Columns;
@@ -26,9 +25,7 @@ namespace CoreLib.BusinessLayer.RapportManager.OfficeManager
         #region 查询
         private void QueryBtn_Click(object sender, EventArgs e)
         {
-            DataSet ds = ClassFactory.MainFormDbLogicHelper.QueryListById(reportName, BeginDate.DateTime.Date, EndDate.DateTime.Date, 0);
-            DataTable table = ds.Tables[0];
-            ReportGrid.DataSource = table;
+            ReportGrid.DataSource = ClassFactory.MainFormDbLogicHelper.QueryListById(reportName, BeginDate.DateTime.Date, EndDate.DateTime.Date, 0).Tables[0];
             ReportView.BeginUpdate();
             ReportView.PopulateColumns();
             foreach (GridColumn column in ReportView.Columns)
