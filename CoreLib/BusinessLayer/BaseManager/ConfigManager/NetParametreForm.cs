@@ -36,7 +36,7 @@ namespace CoreLib.BusinessLayer.BaseManager.ConfigManager
                 MessageBoxEx.Show("端口必须是数字！", "注意", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            // The other options (charset, Allow Zero Datetime) stay as they are.
+            // The other options stay as they are, but Allow Zero Datetime is always on and an empty charset becomes utf8mb4.
             MySqlConnectionStringBuilder b = new MySqlConnectionStringBuilder(MYSqlDBHelper.UserInstance.ConnectionString);
             b.Server = ServerText.Text.Trim();
             b.Port = port;
